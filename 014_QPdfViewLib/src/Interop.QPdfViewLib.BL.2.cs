@@ -123,7 +123,7 @@ namespace QPdfViewLib {
     [System.Runtime.InteropServices.GuidAttribute("7B19460C-48FA-4DAF-83CC-B724E55BACF4")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("QPdfViewLib.IQPdfViewEvents\0\0")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public class QPdfViewClass : IQPdfView, QPdfView, IQPdfViewEvents_Event {
+    public partial class QPdfViewClass : IQPdfView, QPdfView, IQPdfViewEvents_Event {
         
         /// <summary>
         /// PreserveSig means a failing HRESULT is not turned into an exception, so a call can fail

@@ -10,7 +10,7 @@ namespace QPdfViewLib
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface IQPdfView
+    public partial interface IQPdfView
     {
         
         /// <summary>
