@@ -41,5 +41,24 @@ namespace MakeLicensed
            // Stops the garbage collector from finalizing again after the explicit cleanup.
            GC.SuppressFinalize(this);
         }
+        
+        // The finalizer half, called by Dispose. The event interface has no member, so no sink is
+        // ever advised here; only a connection point that Init found is released.
+        public void Finalize()
+        {
+           try
+           {
+              lock (this)
+              {
+                 if (m_ConnectionPoint != null)
+                 {
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                 }
+              }
+           }
+           catch (Exception)
+           {
+           }
+        }
     }
 }

@@ -54,5 +54,27 @@ namespace PDFSignPluginEventsLib
             // Cleanup has already run, so the finalizer must not repeat it.
             System.GC.SuppressFinalize(this);
         }        
+
+        /// <summary>The finalizer half, called by Dispose: unadvises every sink still connected and releases the connection point.</summary>
+        public void Finalize()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if ((this.m_ConnectionPoint != null))
+                    {
+                        foreach (_DPDFSignPluginEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
     }
 }

@@ -48,6 +48,29 @@ namespace TelteZo
             // cleanup.
             System.GC.SuppressFinalize(this);
         }
+
+        // The finalizer half, called by Dispose: unadvises every sink still connected and releases
+        // the connection point.
+        public void Finalize()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_DSXCAScanSealEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
     }
 }
 #pragma warning restore 1591

@@ -86,6 +86,31 @@ namespace phEncAndDecAtvLib
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// The finalizer half, called by Dispose: unadvises every sink still connected and
+        /// releases the connection point.
+        /// </summary>
+        public void Finalize()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        foreach (_DphEncAndDecAtvEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
     }
 
     /// <summary>

@@ -386,5 +386,30 @@ namespace NorvaRix
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        /// <summary>
+        /// The finalizer half of the provider: unadvises every sink still connected and releases
+        /// the connection point. Dispose calls it.
+        /// </summary>
+        public void Finalize()
+        {
+            try
+            {
+                lock (this)
+                {
+                    if ((this.m_ConnectionPoint != null))
+                    {
+                        foreach (_DBJCAPdfSealEvents_SinkHelper tempSinkHelper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+        }
     }
 }
