@@ -42,25 +42,25 @@ namespace AxiWebPDF
 
         public event System.EventHandler OnDestroy;
 
-        public event iWebPDF.IPDFReaderEvents_OnStatusEventHandler OnStatus;
+        public event IPDFReaderEvents_OnStatusEventHandler OnStatus;
 
         public event System.EventHandler AfterOpenFile;
 
         public event System.EventHandler AfterCloseFile;
 
-        public event iWebPDF.IPDFReaderEvents_AfterSignPDFEventHandler AfterSignPDF;
+        public event IPDFReaderEvents_AfterSignPDFEventHandler AfterSignPDF;
 
-        public event iWebPDF.IPDFReaderEvents_AfterDelSignatureEventHandler AfterDelSignature;
+        public event IPDFReaderEvents_AfterDelSignatureEventHandler AfterDelSignature;
 
-        public event iWebPDF.IPDFReaderEvents_OnModSignatureEventHandler OnModSignature;
+        public event IPDFReaderEvents_OnModSignatureEventHandler OnModSignature;
 
-        public event iWebPDF.IPDFReaderEvents_OnMenuClickEventHandler OnMenuClick;
+        public event IPDFReaderEvents_OnMenuClickEventHandler OnMenuClick;
 
-        public event iWebPDF.IPDFReaderEvents_OnToolsClickEventHandler OnToolsClick;
+        public event IPDFReaderEvents_OnToolsClickEventHandler OnToolsClick;
 
-        public event iWebPDF.IPDFReaderEvents_OnPageNoChangeEventHandler OnPageNoChange;
+        public event IPDFReaderEvents_OnPageNoChangeEventHandler OnPageNoChange;
 
-        public event iWebPDF.IPDFReaderEvents_OnKeyPressEventHandler OnKeyPress;
+        public event IPDFReaderEvents_OnKeyPressEventHandler OnKeyPress;
 
         public event System.EventHandler OnSnapShot;
 
@@ -7340,7 +7340,7 @@ namespace AxiWebPDF
 
         
 
-        internal void RaiseOnOnStatus(object sender, iWebPDF.IPDFReaderEvents_OnStatusEvent e)
+        internal void RaiseOnOnStatus(object sender, IPDFReaderEvents_OnStatusEvent e)
 
         {
 
@@ -7388,7 +7388,7 @@ namespace AxiWebPDF
 
         
 
-        internal void RaiseOnAfterSignPDF(object sender, iWebPDF.IPDFReaderEvents_AfterSignPDFEvent e)
+        internal void RaiseOnAfterSignPDF(object sender, IPDFReaderEvents_AfterSignPDFEvent e)
 
         {
 
@@ -7404,7 +7404,7 @@ namespace AxiWebPDF
 
         
 
-        internal void RaiseOnAfterDelSignature(object sender, iWebPDF.IPDFReaderEvents_AfterDelSignatureEvent e)
+        internal void RaiseOnAfterDelSignature(object sender, IPDFReaderEvents_AfterDelSignatureEvent e)
 
         {
 
@@ -7420,7 +7420,7 @@ namespace AxiWebPDF
 
         
 
-        internal void RaiseOnOnModSignature(object sender, iWebPDF.IPDFReaderEvents_OnModSignatureEvent e)
+        internal void RaiseOnOnModSignature(object sender, IPDFReaderEvents_OnModSignatureEvent e)
 
         {
 
@@ -7436,7 +7436,7 @@ namespace AxiWebPDF
 
         
 
-        internal void RaiseOnOnMenuClick(object sender, iWebPDF.IPDFReaderEvents_OnMenuClickEvent e)
+        internal void RaiseOnOnMenuClick(object sender, IPDFReaderEvents_OnMenuClickEvent e)
 
         {
 
@@ -7452,7 +7452,7 @@ namespace AxiWebPDF
 
         
 
-        internal void RaiseOnOnToolsClick(object sender, iWebPDF.IPDFReaderEvents_OnToolsClickEvent e)
+        internal void RaiseOnOnToolsClick(object sender, IPDFReaderEvents_OnToolsClickEvent e)
 
         {
 
@@ -7468,7 +7468,7 @@ namespace AxiWebPDF
 
         
 
-        internal void RaiseOnOnPageNoChange(object sender, iWebPDF.IPDFReaderEvents_OnPageNoChangeEvent e)
+        internal void RaiseOnOnPageNoChange(object sender, IPDFReaderEvents_OnPageNoChangeEvent e)
 
         {
 
@@ -7484,7 +7484,7 @@ namespace AxiWebPDF
 
         
 
-        internal void RaiseOnOnKeyPress(object sender, iWebPDF.IPDFReaderEvents_OnKeyPressEvent e)
+        internal void RaiseOnOnKeyPress(object sender, IPDFReaderEvents_OnKeyPressEvent e)
 
         {
 

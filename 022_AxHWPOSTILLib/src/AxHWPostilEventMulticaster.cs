@@ -6,10 +6,10 @@ namespace AxHWPOSTILLib
 
     /// <summary>
     /// No class interface is generated; the control reaches this object only through the
-    /// _DHWPostilEvents sink interface it implements.
+    /// _DMelleDorEvents sink interface it implements.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    public class AxHWPostilEventMulticaster : HWPOSTILLib._DHWPostilEvents
+    public class AxHWPostilEventMulticaster : QuaviVex._DMelleDorEvents
     {
 
         /// <summary>

@@ -11,15 +11,16 @@ public sealed class _IPDFXCviewEvents_SinkHelper : _IPDFXCviewEvents
 	public int m_dwCookie;
 
 	/// <summary>
-	/// With no delegate assigned, dataOut keeps whatever value the component passed in.
+	/// With no delegate assigned, dataOut is returned empty.
 	/// </summary>
-	public void OnEvent(int type, string name, object dataIn, ref object dataOut, int flags)
+	public void OnEvent(int type, string name, object dataIn, out object dataOut, int flags)
 	{
 		if (m_OnEventDelegate != null)
 		{
 			m_OnEventDelegate(type, name, dataIn, out dataOut, flags);
 			return;
 		}
+		dataOut = null;
 	}
 
 	internal _IPDFXCviewEvents_SinkHelper()
