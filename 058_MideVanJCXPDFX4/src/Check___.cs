@@ -67,7 +67,7 @@ namespace MideVan.JCX.PDFX4
             if (flag)
             {//下载  
                 string exe = System.IO.Path.Combine(path, "PDFX4.exe");
-                flag = Common.Common.RunExe(exe, "", true, false);//安装
+                flag = Common.RunExe(exe, "", true, false);//安装
                 if (!flag)
                 {//安装报错
                     CheckResult = "安装出错，请以管理员身份手动安装软件:" + exe;
