@@ -86,7 +86,7 @@ public class AlvoRioCA
         }
         else if (CAType == 1)
         {
-            cACOM = new CertificateAgent();
+            // cACOM = new CertificateAgent(); (no file holds this class: no provider, the result stays null)
         }
         else if (CAType == 2)
         {
@@ -104,7 +104,7 @@ public class AlvoRioCA
         }
         else if (CAType == 5)
         {
-            cACOM = new CaSigning.CaCertificateClient();
+            // cACOM = new CaSigning.CaCertificateClient(); (no file holds this class: no provider, the result stays null)
         }
         else if (CAType == 6)
         {
@@ -112,7 +112,7 @@ public class AlvoRioCA
         }
         else if (CAType == 7)
         {
-            cACOM = new CertificateSigningPlugin();
+            cACOM = new CertificateProviders.CertificateSigningPlugin();
         }
         else if (CAType == 8)
         {
@@ -152,7 +152,7 @@ public class AlvoRioCA
         }
         else if (CAType == 18)
         {
-            cACOM = new Lj7CagevflvMaEjSgnh.JLCaApi();
+            cACOM = new Lj7CagevflvMaEjSgnh.ComCertProvider();
         }
         else if (CAType == 19)
         {
@@ -184,7 +184,7 @@ public class AlvoRioCA
         }
         else if (CAType == 30)
         {
-            cACOM = new CaProvider30();
+            // cACOM = new CaProvider30(); (no file holds this class: no provider, the result stays null)
         }
         else if (CAType == 32)
         {
@@ -373,7 +373,7 @@ public class AlvoRioCA
         }
         else if (CAType == 80)
         {
-            cACOM = new CaCertificateClient();
+            cACOM = new AlvorioCaDctNetMain.CaCertificateClient();
         }
         else if (CAType == 81)
         {
@@ -417,7 +417,7 @@ public class AlvoRioCA
         }
         else if (CAType == 91)
         {
-            cACOM = new CertificateSigning2.CertificateProvider3();
+            // cACOM = new CertificateSigning2.CertificateProvider3(); (no file holds this class: no provider, the result stays null)
         }
         else if (CAType == 92)
         {
@@ -433,7 +433,7 @@ public class AlvoRioCA
         }
         else if (CAType == 95)
         {
-            cACOM = new ClientScripts2.DaYiCaApi();
+            cACOM = new ClientScripts2.DrComWebCertScriptProvider();
         }
         else if (CAType == 96)
         {
@@ -466,7 +466,7 @@ public class AlvoRioCA
         }
         else if (CAType == 103)
         {
-            cACOM = new CaProvider103();
+            cACOM = new CaClientScripts.CaProvider103();
         }
         else if (CAType == 104)
         {
@@ -490,7 +490,7 @@ public class AlvoRioCA
         }
         else if (CAType == 109)
         {
-            cACOM = new CertificateBridge20.CertificateSigner();
+            // cACOM = new CertificateBridge20.CertificateSigner(); (no file holds this class: no provider, the result stays null)
         }
         else if (CAType == 111)
         {
@@ -713,7 +713,7 @@ public class AlvoRioCA
     public static int EpCreateZBFileExMore(string strOrgFilePath, string strZBFilePath, string ZBFileGuid, string UserIdentifier, string ZBRPublicKey, string ZBREncryptPublicKey, string ZBFileDigitalSignal, string ZBFileDigitalSignalHash, int IsHaveCAD, string BiaoDuanNo, string BiaoDuanName, string UnitName, string Version, string SoftName, string PMName, string SoftVersion, string SoftVersionHash)
     {
         CertificateSigning9.CertificateBridge18 c = new CertificateSigning9.CertificateBridge18();
-        return c.WriteExtendedPackage(strOrgFilePath, strZBFilePath, ZBFileGuid, UserIdentifier, ZBRPublicKey, ZBREncryptPublicKey, ZBFileDigitalSignal, ZBFileDigitalSignalHash, IsHaveCAD, BiaoDuanNo, BiaoDuanName, UnitName, Version, SoftName, PMName, SoftVersion, SoftVersionHash);
+        return c.WritePackageWithCertInfo(strOrgFilePath, strZBFilePath, ZBFileGuid, UserIdentifier, ZBRPublicKey, ZBREncryptPublicKey, ZBFileDigitalSignal, ZBFileDigitalSignalHash, IsHaveCAD, BiaoDuanNo, BiaoDuanName, UnitName, Version, SoftName, PMName, SoftVersion, SoftVersionHash);
     }
 
     /// <summary>

@@ -1,9 +1,13 @@
 using System.Diagnostics;
+using AxCallaLix2;
 
 [System.ComponentModel.DesignTimeVisibleAttribute(true)]
 [System.Windows.Forms.AxHost.ClsidAttribute("{31d9c2d1-3bec-4b25-87d6-16f6c3d75de6}")]
 public partial class CertControl : System.Windows.Forms.AxHost
 {
+    public CertControl() : base("31d9c2d1-3bec-4b25-87d6-16f6c3d75de6")
+    {
+    }
 
     #region member
 

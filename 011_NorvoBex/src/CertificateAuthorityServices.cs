@@ -14,7 +14,7 @@ using System.Xml.Serialization;
 public class CertificateAuthorityServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public CertificateAuthorityServices() {
-        this.Url = global::Alvorio_NorvoBex.Properties.Settings.Default.NorvoBex_CertificateAuthorityServices_CertificateAuthorityServices;
+        this.Url = global::NorvoBex.Properties.Settings.Default.NorvoBex_CertificateAuthorityServices_CertificateAuthorityServices;
     }
 
     private System.Threading.SendOrPostCallback getTaxationApplicationCodeOperationCompleted;

@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using App.ProviderFramework;
 
-internal class SignatureProvider : CertificateBridge18
+internal class SignatureProvider : App.ProviderFramework.CertificateBridge18
 {
 	private String[] progIds;
 
@@ -20,28 +20,28 @@ internal class SignatureProvider : CertificateBridge18
 	{
 		// This setup call comes before signing; GetDecryptSK and DataVerify make the same kind of
 		// call, passing 2.
-		InvokeComMethod(StringTable.GetString(121186), 1);
-		Object signature = InvokeComMethod(StringTable.GetString(121228), CertificateNumber, data);
+		InvokeComMethod(StringTable.StringTable.GetString(121186), 1);
+		Object signature = InvokeComMethod(StringTable.StringTable.GetString(121228), CertificateNumber, data);
 		return signature.ToString();
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override String DataVerify(String data, String expectedCertificateInfo, String signedData, Int16 verifyType, String certificate, Int16 option1, Int16 option2)
 	{
-		InvokeComMethod(StringTable.GetString(121264), 2);
-		Object verified = InvokeComMethod(StringTable.GetString(121306), signedData, data);
+		InvokeComMethod(StringTable.StringTable.GetString(121264), 2);
+		Object verified = InvokeComMethod(StringTable.StringTable.GetString(121306), signedData, data);
 		// The cast assumes the component returns a boolean; any other type throws
 		// InvalidCastException instead of reporting failure.
 		if ((Boolean)verified)
 		{
 			// Both checks must pass: a valid signature by a signer whose certificate details
 			// differ from expectedCertificateInfo still takes the failure result.
-			String certificateInfo = InvokeComMethod(StringTable.GetString(121374), signedData, 2).ToString();
-			if (certificateInfo.Equals(expectedCertificateInfo)) return StringTable.GetString(3930); else return StringTable.GetString(4034);
+			String certificateInfo = InvokeComMethod(StringTable.StringTable.GetString(121374), signedData, 2).ToString();
+			if (certificateInfo.Equals(expectedCertificateInfo)) return StringTable.StringTable.GetString(3930); else return StringTable.StringTable.GetString(4034);
 		}
 		else
 		{
-			return StringTable.GetString(4034);
+			return StringTable.StringTable.GetString(4034);
 		}
 	}
 
@@ -51,7 +51,7 @@ internal class SignatureProvider : CertificateBridge18
 		Object encrypted;
 		if (File.Exists(certificateFile))
 		{
-			WriteWebLog(StringTable.GetString(121420));
+			WriteWebLog(StringTable.StringTable.GetString(121420));
 			String certificate = "";
 			// The file is read in the system ANSI code page, and line breaks are dropped, so a
 			// multi-line certificate is joined into one string.
@@ -61,15 +61,15 @@ internal class SignatureProvider : CertificateBridge18
 			{
 				certificate += line;
 			}
-			encrypted = InvokeComMethod(StringTable.GetString(108450), certificate, data);
+			encrypted = InvokeComMethod(StringTable.StringTable.GetString(108450), certificate, data);
 		}
 		else
 		{
 			// With no certificate file, the session key is encrypted with the user's own
 			// certificate, chosen by CertificateNumber.
-			WriteWebLog(StringTable.GetString(121456));
-			Object certificate = InvokeComMethod(StringTable.GetString(108324), CertificateNumber);
-			encrypted = InvokeComMethod(StringTable.GetString(108450), certificate.ToString(), data);
+			WriteWebLog(StringTable.StringTable.GetString(121456));
+			Object certificate = InvokeComMethod(StringTable.StringTable.GetString(108324), CertificateNumber);
+			encrypted = InvokeComMethod(StringTable.StringTable.GetString(108450), certificate.ToString(), data);
 		}
 		return encrypted.ToString();
 	}
@@ -77,8 +77,8 @@ internal class SignatureProvider : CertificateBridge18
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override String GetDecryptSK(String encryptedKey)
 	{
-		InvokeComMethod(StringTable.GetString(121264), 2);
-		Object decrypted = InvokeComMethod(StringTable.GetString(108536), CertificateNumber, encryptedKey);
+		InvokeComMethod(StringTable.StringTable.GetString(121264), 2);
+		Object decrypted = InvokeComMethod(StringTable.StringTable.GetString(108536), CertificateNumber, encryptedKey);
 		return decrypted.ToString();
 	}
 
@@ -116,7 +116,7 @@ internal class SignatureProvider : CertificateBridge18
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public SignatureProvider()
 	{
-		progIds = new String[] { StringTable.GetString(121052), StringTable.GetString(121108) };
+		progIds = new String[] { StringTable.StringTable.GetString(121052), StringTable.StringTable.GetString(121108) };
 	}
 
 	/// <summary>

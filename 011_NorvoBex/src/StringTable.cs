@@ -29,6 +29,11 @@ namespace rf4x61f62MGwoGx8xhk
 		{
 			return global::StringTable.StringTable.AxCC7KspBA(id);
 		}
+
+		public static string AxCC7KspBA(int id)
+		{
+			return global::StringTable.StringTable.AxCC7KspBA(id);
+		}
 	}
 
 	public static class mYPg3FfP6FoPynbNH3E

@@ -8,6 +8,7 @@ using FileSealing;
 
 namespace AlvorioCaDctNetMain
 {
+    using StringTable = global::StringTable.StringTable;
     class CaCertificateClient : ArchiveFileBuilder
     {
         private object m_ClientObj;

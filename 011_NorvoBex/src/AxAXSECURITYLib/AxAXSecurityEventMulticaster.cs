@@ -3,6 +3,7 @@ using System.Drawing.Design;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
+using AxAXSecurity = AxAXSECURITYLib.JL.AxAXSecurity;
 
 namespace AxAXSECURITYLib {
     /// <summary>

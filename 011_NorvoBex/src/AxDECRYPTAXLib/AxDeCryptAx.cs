@@ -12,6 +12,10 @@ namespace AxDECRYPTAXLib
     [System.ComponentModel.DesignTimeVisible(true)]
     public partial class AxDeCryptAx : System.Windows.Forms.AxHost
     {
+        public AxDeCryptAx() : base("701e42ac-2274-4703-8ce4-68d74c61315c")
+        {
+        }
+
         private AxDeCryptAxEventMulticaster eventMulticaster;
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         private DECRYPTAXLib._DDeCryptAx ocx;

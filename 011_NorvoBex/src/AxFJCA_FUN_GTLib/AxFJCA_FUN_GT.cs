@@ -7,6 +7,10 @@ namespace AxFJCA_FUN_GTLib
     [System.ComponentModel.DesignTimeVisible(true)]
     public partial class AxFJCA_FUN_GT : AxHost
     {
+        public AxFJCA_FUN_GT() : base("01419d2b-9ed5-4fb7-803f-27cc07f35384")
+        {
+        }
+
         /// <summary>
         /// Set by CreateSink and released in DetachSink; it stays null if the connection-point
         /// setup threw.

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-namespace AxJITDSIGNLib_CALVOZO
+namespace AxJITDSIGNLib_JXCA
 {
 	/// <summary>
 	/// Wraps the COM signing control identified by this CLSID; the string passed to the base

@@ -7,6 +7,7 @@ using AxHost = System.Windows.Forms.AxHost;
 using JITSECURITYTOOLLib;
 namespace AxJITSECURITYTOOLLib
 {
+    using StringTable = global::StringTable.StringTable;
     /// <summary>
     /// DesignTimeVisible lets the form designer place this wrapper. The Clsid attribute names the
     /// ActiveX class it hosts.

@@ -30,6 +30,10 @@ namespace AxSelreRa
     [AxHost.ClsidAttribute("{990ac2e1-4439-436a-823a-f96855361cb3}")]
     public class AxBritetorCtrl : AxHost
     {
+        public AxBritetorCtrl() : base("990ac2e1-4439-436a-823a-f96855361cb3")
+        {
+        }
+
         private AxHost.ConnectionPointCookie cookie;
         private AxBritetorCtrlEventMulticaster eventMulticaster;
         /// <summary>

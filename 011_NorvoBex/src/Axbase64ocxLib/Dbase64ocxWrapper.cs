@@ -10,6 +10,10 @@ namespace Axbase64ocxLib {
     [System.ComponentModel.DesignTimeVisible(true)]
     public class Axbase64ocx : System.Windows.Forms.AxHost {
 
+        public Axbase64ocx() : 
+                base("634adaee-bede-4f10-bb9e-a919cacbd465") {
+        }
+
         private System.Windows.Forms.AxHost.ConnectionPointCookie eventsCookie;
 
         private Axbase64ocxEventMulticaster eventMulticaster;

@@ -4,12 +4,13 @@ using System.Runtime.CompilerServices;
 
 namespace CaClientScripts
 {
+    using StringTable = global::StringTable.StringTable;
     /// <summary>
     /// Provider that supplies the client script fragments, object tags and certificate type name
     /// used by CaControl. Each fragment is appended as its own line, so the order of the calls is
     /// the order in the page.
     /// </summary>
-    class CaProvider103 : CertificateBridge18
+    class CaProvider103 : CertificateSigning9.CertificateBridge18
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override StringBuilder EpClientJS()

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using FileSealing;
 namespace CertBridge
 {
+    using StringTable = global::StringTable.StringTable;
     using StringTable;
 
     /// <summary>

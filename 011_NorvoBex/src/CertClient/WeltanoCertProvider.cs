@@ -12,8 +12,10 @@ using System.Windows.Forms;
 
 namespace CertClient
 {
+    using StringTable = global::StringTable.StringTable;
   internal partial class WeltanoCertProvider : ArchiveFileBuilder
   {
+    public enum LogLevel { Info, Error }
     private object pkiUtil;
     private object certApi;
     private string signCertQuery;

@@ -445,7 +445,7 @@ namespace CertProviderBridge2
 		/// 返回空字符串
 		/// </summary>
 		/// <returns>空</returns>
-		public string GetPlaceholderText()
+		public override string EpClientAxdName()
 		{
 			return "";
 		}
@@ -454,7 +454,7 @@ namespace CertProviderBridge2
 		/// 获取连接的COM插件状态，无须插件与服务器对控件版本进行校验
 		/// </summary>
 		/// <returns>固定值</returns>
-		public string GetStatusText()
+		public override string ZhengShuType()
 		{
 			return "True";
 		}
@@ -463,7 +463,7 @@ namespace CertProviderBridge2
 		/// 重置页面排序字段的脚本
 		/// </summary>
 		/// <returns>脚本代码块</returns>
-		public StringBuilder GetSortResetScript()
+		public override StringBuilder EpClientObj()
 		{
 			StringBuilder CARequestJson = new StringBuilder();
 			// The page script clears both the script variables and the hidden fields that hold the
@@ -506,6 +506,11 @@ namespace CertProviderBridge2
 		/// <param name="reserved">未使用</param>
 		/// <returns>空</returns>
 		public override string DataVerifyOnServer2(string original, string signedData, string reserved)
+		{
+			return "";
+		}
+
+		public override string DataVerifyOnServer(string original, string signedData, string reserved)
 		{
 			return "";
 		}

@@ -22,7 +22,7 @@ namespace CertSignProviders
         private string signCertFilter;
         private string encryptCertFilter;
 
-        public AxCallaLix2.CertControl AxControl = null;
+        public CertControl AxControl = null;
         private NorvoBex.BELVOVIA.Form1 hostForm = null;
         
         /// <summary>

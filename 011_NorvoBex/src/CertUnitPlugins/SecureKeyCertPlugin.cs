@@ -4,7 +4,7 @@ using CertificateSigning9;
 
 namespace CertUnitPlugins
 {
-    internal class SecureKeyCertPlugin : CertificateBridge18
+    internal class SecureKeyCertPlugin : CertificateSigning9.CertificateBridge18
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string GetCertUnitName()//获取单位名称

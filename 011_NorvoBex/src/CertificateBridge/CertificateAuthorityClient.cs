@@ -5,15 +5,14 @@ using System.Threading;
 using System.Web;
 using NetONEX;
 using System.Web.Services;
-using HebcaSvsClient;
 using System.IO;
-using SealServiceClientLib;
 using NorvoBex;
 
 namespace CertificateBridge
 {
     partial class CertificateAuthorityClient : FileSealing.ArchiveFileBuilder
     {
+        public enum LogLevel { Info, Error }
         public delegate void LogHandler(CertificateAuthorityClient.LogLevel loglevel, string info);
         public override string[] GetProgID()
         {

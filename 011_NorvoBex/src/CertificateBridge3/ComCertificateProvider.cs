@@ -331,6 +331,21 @@ namespace CertificateBridge3
             return "";
         }
 
+        public override string DataVerifyOnServer(string data, string signedData, string certificate)
+        {
+            return "";
+        }
+
+        public override string EpClientAxdName()
+        {
+            return "";
+        }
+
+        public override string ZhengShuType()
+        {
+            return Strings.GetString(3930);
+        }
+
         public override string SignDataOnServer(string data, short flag)
         {
             return "";

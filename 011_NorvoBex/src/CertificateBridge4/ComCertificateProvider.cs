@@ -27,6 +27,10 @@ namespace CertificateBridge4
         /// </summary>
         private object m_SDWServerOBJ = null;
         private string[] m_ProgID = new string[] { "PROGID_PLACEHOLDER_1", "PROGID_PLACEHOLDER_2" };
+        // CLSIDs of the client and server components. The vendor's values are unknown (not in
+        // the code); the zero GUID stands in, so creating either fails as if it were not registered.
+        private const string Guid_258070 = "00000000-0000-0000-0000-000000000000";
+        private const string Guid_877792 = "00000000-0000-0000-0000-000000000000";
 
         /// <summary>
         /// 初始化COM控件

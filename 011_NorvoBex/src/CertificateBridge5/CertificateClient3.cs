@@ -536,6 +536,12 @@ namespace CertificateBridge5
         {
             return "";
         }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override string DataVerifyOnServer(string source, string signCert, string signvalue)
+        {
+            return "";
+        }
         //服务器端签名
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string SignDataOnServer(string source, short signType)

@@ -16,6 +16,13 @@ namespace CertificateBridge6
     {
         public object ComObject;
         public string SessionToken;
+        private string[] progIds = new string[2] { "", "" };
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string[] GetProgID()
+        {
+            return progIds;
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override int CAInit(int t)

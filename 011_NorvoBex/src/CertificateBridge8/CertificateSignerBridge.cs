@@ -219,6 +219,92 @@ namespace CertificateBridge8
             return decryptEnvData.ToString();
         }
 
+        public override string DataVerifyOnServer(string origin, string signData, string certSN)
+        {
+            try
+            {
+                var result = SvsManager.VerifyCertSign(Encoding.ASCII.GetBytes(origin), signData, certSN);
+                if (result == 0) return StringTable.StringTable.AxCC7KspBA(4034);
+                return StringTable.StringTable.AxCC7KspBA(3930);
+            }
+            catch (System.Reflection.TargetInvocationException ex)
+            {
+                throw new Exception(StringTable.StringTable.AxCC7KspBA(108272) + ex.InnerException.Message);
+            }
+            catch (System.Runtime.InteropServices.COMException exx)
+            {
+                throw new Exception(StringTable.StringTable.AxCC7KspBA(108272) + (exx.InnerException != null ? exx.InnerException.Message : exx.Message));
+            }
+        }
+
+        public override StringBuilder EpClientJS()
+        {
+            StringBuilder sb = new StringBuilder();
+
+            if (this.UseCustomLayOut == true)
+            {
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(889490));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(890566));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(891034));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(891364));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(891684));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(891976));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(892276));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(83212));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(892590));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(892980));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(893954));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(894732));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(895536));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(895992));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(896560));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(897156));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(897878));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(898470));
+            }
+            else
+            {
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(889490));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(890566));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(898656));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(899064));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(899462));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(899846));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(900240));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(900646));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(900962));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(901432));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(902484));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(894732));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(895536));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(895992));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(896560));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(897156));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(903496));
+                sb.AppendLine(StringTable.StringTable.AxCC7KspBA(898470));
+            }
+
+            return sb;
+        }
+
+        public override StringBuilder EpClientObj()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.AppendLine(StringTable.StringTable.AxCC7KspBA(903900));
+            sb.AppendLine(StringTable.StringTable.AxCC7KspBA(904108));
+            return sb;
+        }
+
+        public override string EpClientAxdName()
+        {
+            return "";
+        }
+
+        public override string ZhengShuType()
+        {
+            return StringTable.StringTable.AxCC7KspBA(20550);
+        }
+
         public override StringBuilder EpClientJS4JS()
         {
             StringBuilder CAHtml = new StringBuilder();

@@ -428,6 +428,11 @@ namespace CertificateClient2
             return "";
         }
 
+        public override string DataVerifyOnServer(string cert, string PlainText, string B64SignData)
+        {
+            return "";
+        }
+
         public override string DataVerifyOnServer2(string cert, string PlainText, string B64SignData)
         {
             return "";

@@ -565,6 +565,11 @@ namespace CertificateInterop2
             return "";
         }
 
+        public override string DataVerifyOnServer(string str_getSignData, string str_getSrcData, string serverCert)
+        {
+            return "";
+        }
+
         /// <summary>
         /// str_SignedData
         /// </summary>

@@ -445,6 +445,50 @@ namespace CertificateInterop4
             return decrypted.ToString();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override string DataVerifyOnServer(string data, string signature, string certificate)
+        {
+            return StringTable.StringTable.AxCC7KspBA(4034);
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override StringBuilder EpClientJS()
+        {
+            StringBuilder script = new StringBuilder();
+            int[] lineIds;
+            if (UseCustomLayOut)
+            {
+                lineIds = new int[] { 591940, 593654, 596054, 596568, 597184, 597256, 609644, 610166, 598426, 598724,
+                    599266, 599556, 225612, 83212, 111814, 599842, 112622, 610688, 600732, 611304,
+                    601506, 601954, 602406, 602724, 602862 };
+            }
+            else
+            {
+                lineIds = new int[] { 591940, 593654, 596054, 596568, 597184, 597256, 597386, 597906, 603690, 604066,
+                    604686, 605068, 605448, 605800, 606114, 606452, 112622, 611874, 600732, 611304,
+                    601506, 601954, 602406, 602724, 602862 };
+            }
+            foreach (int lineId in lineIds)
+            {
+                script.AppendLine(StringTable.StringTable.AxCC7KspBA(lineId));
+            }
+            return script;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override StringBuilder EpClientObj()
+        {
+            StringBuilder script = new StringBuilder();
+            return script;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override string EpClientAxdName()
+        {
+            return "";
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override string ZhengShuType()
+        {
+            return StringTable.StringTable.AxCC7KspBA(20550);
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override StringBuilder EpClientJS4JS()
         {
             StringBuilder script = new StringBuilder();

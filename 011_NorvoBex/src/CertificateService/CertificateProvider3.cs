@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using XhFRWsxBu3PIPfvupLY;
-using AxAXSECURITYLib;
+using AxAXSECURITYLib.JL;
 
 namespace CertificateService
 {
@@ -28,7 +28,7 @@ namespace CertificateService
 		{
 			try
 			{
-				SecurityDevice device = new SecurityDevice();
+				SecurityDevice device = securityDevice = new SecurityDevice();
 				security = device.PZdMNH4wgr;
 				return 1;
 			}
@@ -63,6 +63,19 @@ namespace CertificateService
 		{
 			string certInfo = security.GetCertInfo(1, "");
 			return GetCommaSeparatedValue(certInfo, fieldName);
+		}
+
+		private static string GetCommaSeparatedValue(string certInfo, string field)
+		{
+			foreach (string part in certInfo.Split(','))
+			{
+				string[] pair = part.Split(new char[] { '=' }, 2);
+				if (pair.Length == 2 && pair[0].Trim() == field)
+				{
+					return pair[1].Trim();
+				}
+			}
+			return "";
 		}
 
 		public override string GetCertSN()
@@ -162,6 +175,58 @@ namespace CertificateService
 		public override string GetDecryptSK(string strb64Encrypted)
 		{
 			return security.DecryptString(strb64Encrypted);
+		}
+
+		public override string DataVerifyOnServer(string data, string signature, string certificate)
+		{
+			try
+			{
+				return StringTable.StringTable.GetString(4034);
+			}
+			catch (Exception)
+			{
+				return StringTable.StringTable.GetString(3930);
+			}
+		}
+
+		public override StringBuilder EpClientJS()
+		{
+			StringBuilder script = new StringBuilder();
+			int[] lineIds;
+			if (UseCustomLayOut)
+			{
+				lineIds = new int[] { 913210, 913548, 913930, 914336, 914694, 272806, 915128, 273068, 915730, 916012,
+					916406, 916768, 917212, 917624, 918000, 918416, 61828 };
+			}
+			else
+			{
+				lineIds = new int[] { 913210, 918628, 919090, 919576, 920028, 920560, 920920, 921602, 921930, 922296,
+					916406, 916768, 917212, 917624, 922842, 918416, 61828 };
+			}
+			foreach (int lineId in lineIds)
+			{
+				script.AppendLine(StringTable.StringTable.GetString(lineId));
+			}
+			return script;
+		}
+
+		public override StringBuilder EpClientObj()
+		{
+			StringBuilder script = new StringBuilder();
+			script.AppendLine(StringTable.StringTable.GetString(923260));
+			script.AppendLine(StringTable.StringTable.GetString(67060));
+			script.AppendLine(StringTable.StringTable.GetString(170770));
+			return script;
+		}
+
+		public override string EpClientAxdName()
+		{
+			return "";
+		}
+
+		public override string ZhengShuType()
+		{
+			return StringTable.StringTable.GetString(20550);
 		}
 
 		public override StringBuilder EpClientJS4JS()

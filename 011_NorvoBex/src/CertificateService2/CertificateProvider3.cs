@@ -389,6 +389,12 @@ namespace CertificateService2
         {
             return "";
         }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override string ZhengShuType()
+        {
+            return StringTable.StringTable.AxCC7KspBA(20550);
+        }
         #endregion
 
         #region -----SPECIFIC-----

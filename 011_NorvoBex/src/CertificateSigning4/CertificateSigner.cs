@@ -207,6 +207,38 @@ namespace CertificateSigning4
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string DataVerifyOnServer(string d, string e, string i)
+        {
+            return "";
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override StringBuilder EpClientJS()
+        {
+            StringBuilder stringBuilder = new StringBuilder();
+            return stringBuilder;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override StringBuilder EpClientObj()
+        {
+            StringBuilder stringBuilder = new StringBuilder();
+            return stringBuilder;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string EpClientAxdName()
+        {
+            return "";
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string ZhengShuType()
+        {
+            return StringTable.StringTable.AxCC7KspBA(20550);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public override StringBuilder EpClientJS4JS()
         {
             StringBuilder stringBuilder = new StringBuilder();

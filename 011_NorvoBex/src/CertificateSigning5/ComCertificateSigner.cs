@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Text;
 using FileSealing;
 using System.IO;
-using TextResources;
 
 namespace CertificateSigning5
 {
+    using TextResources;
     internal partial class ComCertificateSigner : ArchiveFileBuilder
     {
         string[] progIds;           //返回项目名称等
@@ -20,6 +20,8 @@ namespace CertificateSigning5
         {
             progIds = new string[] { "NorvoBex","" };
         }
+
+        public enum LogLevel { Info, Error }
 
         public delegate void LogCallback(LogLevel loglevel, string info);
 

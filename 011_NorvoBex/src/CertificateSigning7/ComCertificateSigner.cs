@@ -1,5 +1,6 @@
 namespace CertificateSigning7
 {
+    using StringTable = global::StringTable.StringTable;
     using FileSealing;
     using StringTable;
     using System;

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using System.Reflection;
 using System.Web;
 using System.IO;
-using CertificateCore;
+using FileSealing;
 
 
 namespace CertificateSigning8

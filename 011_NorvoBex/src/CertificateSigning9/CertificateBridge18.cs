@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using FileSealing;
 using Startup;
-using AXSecurityLib;
 using System.Windows.Forms;
 using System.IO;
 using System.Web;

@@ -2,7 +2,6 @@ using System.Web;
 using System.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using CAPICOM;
 using System.Text;
 
 namespace ClientScripts3

@@ -18,7 +18,13 @@ namespace ComEventSinks {
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        ~ComEventSinkConnection() {
+        public void Dispose() {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void Finalize() {
             // The lock serializes teardown on this instance with any other code that locks it
             // while changing the sink list.
             System.Threading.Monitor.Enter(this);

@@ -287,6 +287,38 @@ namespace CryptoBridge
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override String DataVerifyOnServer(String strOriValue, String strSignValue, String zhengshu)
+        {
+            return "";
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override StringBuilder EpClientJS()
+        {
+            StringBuilder scriptstr = new StringBuilder();
+            return scriptstr;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override StringBuilder EpClientObj()
+        {
+            StringBuilder scriptstr = new StringBuilder();
+            return scriptstr;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override String EpClientAxdName()
+        {
+            return "";
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public override String ZhengShuType()
+        {
+            return StringTable.StringTable.Get(20550);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override StringBuilder EpClientJS4JS()
         {
 

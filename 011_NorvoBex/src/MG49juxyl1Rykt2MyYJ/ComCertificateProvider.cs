@@ -8,10 +8,10 @@ using System.Web;
 using System.Web.UI;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using rf4x61f62MGwoGx8xhk;
 
 namespace MG49juxyl1Rykt2MyYJ {
-    class ComCertificateProvider : FileSealing.ArchiveFileBuilder {
+    using rf4x61f62MGwoGx8xhk;
+    abstract class ComCertificateProvider : FileSealing.ArchiveFileBuilder {
         private object comObject = null;
         private string[] progIds;
 

@@ -10,6 +10,7 @@ using System.Runtime.CompilerServices;
 
 namespace NorvoBex
 {
+    using StringTable = global::StringTable.StringTable;
     public class CAInstance
     {
         public int CAType = 0;
@@ -25,7 +26,7 @@ namespace NorvoBex
         {
             
             FileStream sChar = new FileStream(FilePath, FileMode.Open, FileAccess.Read);
-            Hash h = new Hash();
+            Hash h = new Hash("1.2.840.113549.2.5");
             // The file's hash string is verified in place of the file data.
             string MD5str = h.ComputeHashString(sChar);
 

@@ -5,8 +5,6 @@ using System;
 using System.Management;
 using System.Web;
 using System.Security.Cryptography;
-using DECRYPTAXLib;
-using HebcaSvsClient;
 
 #endregion
 namespace NorvoBex

@@ -5,7 +5,6 @@ using System;
  */
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-using CertificateBridge19;
 using StringTable;
 using NorvoBex;
 using Startup;

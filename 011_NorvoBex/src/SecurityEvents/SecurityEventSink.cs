@@ -21,7 +21,12 @@ namespace SecurityEvents {
             this.connectionPointContainer = ((IConnectionPointContainer)(d));
         }
         
-        ~SecurityEventSink() {
+        public void Dispose() {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+        
+        public void Finalize() {
             // The finalizer unadvises every recorded sink cookie and then releases the connection
             // point, and any exception is swallowed because a finalizer must not throw.
             lock (this) {

@@ -1,6 +1,5 @@
 using NorvoBex;
 using FileSealing;
-using rf4x61f62MGwoGx8xhk;
 using System;
 using System.IO;
 using System.Reflection;
@@ -10,6 +9,7 @@ using System.Windows.Forms;
 
 namespace App.CertBridge
 {
+	using rf4x61f62MGwoGx8xhk;
 	internal class CertificateBridge18 : ArchiveFileBuilder
 	{
 		private object clientObject;
@@ -914,10 +914,42 @@ namespace App.CertBridge
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public override StringBuilder PrilaLioJS4JS()
+		public override StringBuilder EpClientJS4JS()
 		{
 			StringBuilder stringBuilder = new StringBuilder();
 			return stringBuilder;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override StringBuilder EpClientJS()
+		{
+			return new StringBuilder();
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override StringBuilder EpClientObj()
+		{
+			StringBuilder stringBuilder = new StringBuilder();
+			stringBuilder.AppendLine(StringTable.AxCC7KspBA(335600));
+			return stringBuilder;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override string EpClientAxdName()
+		{
+			return "";
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override string ZhengShuType()
+		{
+			return StringTable.AxCC7KspBA(20550);
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override string DataVerifyOnServer(string data, string signCert, string signData)
+		{
+			return "";
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -430,6 +430,11 @@ namespace App.CertificateSigning
             return "";
         }
 
+        public override string DataVerifyOnServer(string OrigiData, string MyType, string SignatureData)
+        {
+            return "";
+        }
+
         public override string SignDataOnServer(string inputData, short inputMode)
         {
             return "";

@@ -11,7 +11,7 @@ namespace App.LegacyCertificateSigning
     /// Delegates decryption to a COM object through late binding and emits page script that expects
     /// JITDSign1 and jitosbp objects.
     /// </summary>
-    internal class LegacyCertificateSigner : CertificateBridge18
+    internal class LegacyCertificateSigner : App.ProviderFramework.CertificateBridge18
     {
         private string[] progids = new string[] { "DORSATIXHelper.DORSATIXHelper", "AlvorioCaHelper.AlvorioCaHelper" };
 

@@ -6,6 +6,7 @@ namespace App.Logging
 {
     internal partial class LogWriter: ComCertificateSigner
     {
+        public enum LogLevel { Info, Error }
         public delegate void LogHandler(LogLevel loglevel, string info);
         private LogHandler logHandler;
 

@@ -6,10 +6,10 @@ using System.Reflection;
 using System.Web;
 using System.Text;
 using System.Configuration;
-using rf4x61f62MGwoGx8xhk;
 
 namespace App.Security
 {
+    using rf4x61f62MGwoGx8xhk;
     /// <summary>
     /// 通过COM控件获取证书信息的证书样式
     /// </summary>

@@ -4,6 +4,10 @@ namespace AxAXSECURITYLib.JL
     [System.Windows.Forms.AxHost.ClsidAttribute("{f5a1e785-0d4a-4e07-a3e7-15b1d3af52e6}")]
     public partial class AxAXSecurity : System.Windows.Forms.AxHost
     {
+        public AxAXSecurity() : base("f5a1e785-0d4a-4e07-a3e7-15b1d3af52e6")
+        {
+        }
+
         /// <summary>
         /// This is the cookie for the event connection. It is null until CreateSink succeeds, and
         /// it is used only by DetachSink.

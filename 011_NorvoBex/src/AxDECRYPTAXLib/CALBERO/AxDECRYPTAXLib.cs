@@ -15,6 +15,10 @@ namespace AxDECRYPTAXLib.CALBERO
 	[AxHost.Clsid("{701e42ac-2274-4703-8ce4-68d74c61315c}")]
 	public class AxDeCryptAx : AxHost
 	{
+		public AxDeCryptAx() : base("701e42ac-2274-4703-8ce4-68d74c61315c")
+		{
+		}
+
 		private AxHost.ConnectionPointCookie cookie;
 
 		private AxDeCryptAxEventMulticaster eventMulticaster;

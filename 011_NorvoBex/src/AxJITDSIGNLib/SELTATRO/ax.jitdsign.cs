@@ -4,6 +4,10 @@ namespace AxJITDSIGNLib.SELTATRO
 	[System.ComponentModel.DesignTimeVisible(true)]
 	public partial class AxJITDSign : System.Windows.Forms.AxHost
 	{
+		public AxJITDSign() : base("06ca9432-d9bd-4867-8475-770b131e1759")
+		{
+		}
+
         /// <summary>
         /// Set by CreateSink and read by DetachSink. It stays null when subscription failed, and
         /// the resulting NullReferenceException is swallowed there.

@@ -10,13 +10,6 @@ using System.IO;
 using System.Xml.Xsl;
 using System.Configuration;
 using System.Linq;
-using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Crypto.Digests;
-using Org.BouncyCastle.Crypto.Generators;
-using Org.BouncyCastle.Crypto.Parameters;
-using Org.BouncyCastle.Crypto.Signers;
-using Org.BouncyCastle.Math;
-using Org.BouncyCastle.OpenSsl;
 using System.Reflection;
 using FileSealing;
 namespace DocumentSealing.CertProvider

@@ -86,7 +86,6 @@ namespace NorvoBex.HuncaService {
                         }
 
                         /// <remarks/>
-                        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                         public new string Url {
                                 get {
                                         return base.Url;
@@ -114,7 +113,6 @@ namespace NorvoBex.HuncaService {
                                 }
                         }
                         
-                        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
                         public new bool UseDefaultCredentials {
                                 get {
                                         return base.UseDefaultCredentials;

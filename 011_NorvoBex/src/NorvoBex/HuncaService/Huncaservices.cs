@@ -7,6 +7,9 @@ namespace NorvoBex.HuncaService
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1038.0")]
+    public delegate void HuncaBase64CompletedEventHandler(object sender, HuncaBase64CompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1038.0")]
     public delegate void HuncaDecodeCompletedEventHandler(object sender, HuncaDecodeCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1038.0")]

@@ -22,5 +22,16 @@ namespace NorvoBex.Properties {
                 return ((string)(this["NorvoBex_HuncaService_HuncaSVSServiceImplService"]));
             }
         }
+        
+        // The service's own address is not in this code: the default is the server stand-in's (stubs/ServiceStandIn).
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8090/CertificateAuthorityServices")]
+        public string NorvoBex_CertificateAuthorityServices_CertificateAuthorityServices {
+            get {
+                return ((string)(this["NorvoBex_CertificateAuthorityServices_CertificateAuthorityServices"]));
+            }
+        }
     }
 }

@@ -1,5 +1,6 @@
 namespace Scripting.Compact
 {
+    using StringTable = global::StringTable.StringTable;
     using System.Text;
     using System.Web;
     using SecureCertificates;

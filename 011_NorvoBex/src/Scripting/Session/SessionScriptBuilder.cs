@@ -1,5 +1,6 @@
 namespace Scripting.Session
 {
+    using StringTable = global::StringTable.StringTable;
     using System;
     using System.Data;
     using System.Text;

@@ -1,5 +1,6 @@
 namespace Scripting.Verified
 {
+    using StringTable = global::StringTable.StringTable;
     using System;
     using System.Text;
     using System.Web;

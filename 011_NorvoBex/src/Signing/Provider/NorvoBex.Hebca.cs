@@ -11,6 +11,7 @@ namespace Signing.Provider
         private bool certPicked;
         private string certContent;
         private string encryptKeyType;
+        private string ClassID = "clsid:EA54E4AA-3427-4B06-AA91-6DBA71F7E2E1";
 
         public ComCertificateProvider()
         {

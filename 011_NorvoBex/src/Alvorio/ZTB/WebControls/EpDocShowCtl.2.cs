@@ -17,7 +17,7 @@ namespace Alvorio.ZTB.WebControls
         /// Renderer for drawing documents. Only the object tag and the open call produce output,
         /// and every other member returns an empty value.
         /// </summary>
-        public class DwfDocRenderer : IDoc
+        public class DWF1 : IDoc
         {
             #region IDoc 成员
 
@@ -70,10 +70,10 @@ namespace Alvorio.ZTB.WebControls
         #region EdcDocRenderer
 
         /// <summary>
-        /// Renderer like DwfDocRenderer, except that opening a file also passes the user name and
+        /// Renderer like DWF1, except that opening a file also passes the user name and
         /// page.
         /// </summary>
-        public class EdcDocRenderer : IDoc
+        public class EDC1 : IDoc
         {
             #region IDoc 成员
 

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Text;
 using Hebca.Document;
-using Emay;
 using System.Security.Permissions;
 using System.Web.Security;
 namespace Alvorio.ZTB.WebControls
@@ -95,7 +94,7 @@ namespace Alvorio.ZTB.WebControls
                 sbJSCfd.AppendLine(parent.ID + ".CanSignFile = " + (parent.CanSignFile ? "true" : "false") + ";");
                 sbJSCfd.AppendLine(parent.ID + ".CanHandSignFile = " + (parent.CanHandSignFile ? "true" : "false") + ";");
                 sbJSCfd.AppendLine(parent.ID + ".CanRemarkFile = " + (parent.CanRemarkFile ? "true" : "false") + ";");
-                sbJSCfd.AppendLine(parent.ID + ".PDFTip = " + Convert.ToString((int)parent.PDFTip) + ";");
+                sbJSCfd.AppendLine(parent.ID + ".PDFTip = " + Convert.ToString(parent.PDFTip) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".RemarkStyle = " + Convert.ToString((int)parent.RemarkStyle) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".TagStyle = " + Convert.ToString((int)parent.TagStyle) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".AutoOpenDocWndForRemark = " + (parent.AutoOpenDocWndForRemark ? "true" : "false") + ";");
@@ -178,7 +177,7 @@ namespace Alvorio.ZTB.WebControls
                 sbJSCfd.AppendLine(parent.ID + ".CanSignFile = " + (parent.CanSignFile ? "true" : "false") + ";");
                 sbJSCfd.AppendLine(parent.ID + ".CanHandSignFile = " + (parent.CanHandSignFile ? "true" : "false") + ";");
                 sbJSCfd.AppendLine(parent.ID + ".CanRemarkFile = " + (parent.CanRemarkFile ? "true" : "false") + ";");
-                sbJSCfd.AppendLine(parent.ID + ".PDFTip = " + Convert.ToString((int)parent.PDFTip) + ";");
+                sbJSCfd.AppendLine(parent.ID + ".PDFTip = " + Convert.ToString(parent.PDFTip) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".RemarkStyle = " + Convert.ToString((int)parent.RemarkStyle) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".TagStyle = " + Convert.ToString((int)parent.TagStyle) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".AutoOpenDocWndForRemark = " + (parent.AutoOpenDocWndForRemark ? "true" : "false") + ";");
@@ -267,7 +266,7 @@ namespace Alvorio.ZTB.WebControls
                 sbJSCfd.AppendLine(parent.ID + ".CanSignFile = " + (parent.CanSignFile ? "true" : "false") + ";");
                 sbJSCfd.AppendLine(parent.ID + ".CanHandSignFile = " + (parent.CanHandSignFile ? "true" : "false") + ";");
                 sbJSCfd.AppendLine(parent.ID + ".CanRemarkFile = " + (parent.CanRemarkFile ? "true" : "false") + ";");
-                sbJSCfd.AppendLine(parent.ID + ".PDFTip = " + Convert.ToString((int)parent.PDFTip) + ";");
+                sbJSCfd.AppendLine(parent.ID + ".PDFTip = " + Convert.ToString(parent.PDFTip) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".RemarkStyle = " + Convert.ToString((int)parent.RemarkStyle) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".TagStyle = " + Convert.ToString((int)parent.TagStyle) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".AutoOpenDocWndForRemark = " + (parent.AutoOpenDocWndForRemark ? "true" : "false") + ";");
@@ -356,7 +355,7 @@ namespace Alvorio.ZTB.WebControls
                 sbJSCfd.AppendLine(parent.ID + ".CanSignFile = " + (parent.CanSignFile ? "true" : "false") + ";");
                 sbJSCfd.AppendLine(parent.ID + ".CanHandSignFile = " + (parent.CanHandSignFile ? "true" : "false") + ";");
                 sbJSCfd.AppendLine(parent.ID + ".CanRemarkFile = " + (parent.CanRemarkFile ? "true" : "false") + ";");
-                sbJSCfd.AppendLine(parent.ID + ".PDFTip = " + Convert.ToString((int)parent.PDFTip) + ";");
+                sbJSCfd.AppendLine(parent.ID + ".PDFTip = " + Convert.ToString(parent.PDFTip) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".RemarkStyle = " + Convert.ToString((int)parent.RemarkStyle) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".TagStyle = " + Convert.ToString((int)parent.TagStyle) + ";");
                 // This variant adds RemarkFont and does not pass AutoOpenDocWndForRemark. Append

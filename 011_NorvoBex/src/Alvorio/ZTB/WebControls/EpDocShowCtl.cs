@@ -181,6 +181,39 @@ namespace Alvorio.ZTB.WebControls
             }
         }
 
+        // The settings below are read by the PDF28-PDF31 viewers (.9), which write them into the
+        // page script as numbers or true/false. Unset gives 0 or false.
+        public int PDFShowType
+        {
+            get { object value = ViewState["PDFShowType"]; return value == null ? 0 : (int)value; }
+            set { ViewState["PDFShowType"] = value; }
+        }
+
+        public int RemarkStyle
+        {
+            get { object value = ViewState["RemarkStyle"]; return value == null ? 0 : (int)value; }
+            set { ViewState["RemarkStyle"] = value; }
+        }
+
+        public int TagStyle
+        {
+            get { object value = ViewState["TagStyle"]; return value == null ? 0 : (int)value; }
+            set { ViewState["TagStyle"] = value; }
+        }
+
+        public int RemarkFont
+        {
+            get { object value = ViewState["RemarkFont"]; return value == null ? 0 : (int)value; }
+            set { ViewState["RemarkFont"] = value; }
+        }
+
+        [DefaultValue(false)]
+        public bool AutoOpenDocWndForRemark
+        {
+            get { object value = ViewState["AutoOpenDocWndForRemark"]; return value == null ? false : (bool)value; }
+            set { ViewState["AutoOpenDocWndForRemark"] = value; }
+        }
+
         private string GetObjectId()
         {
             // The embedded object's element id is the control ID plus a fixed suffix, so scripts

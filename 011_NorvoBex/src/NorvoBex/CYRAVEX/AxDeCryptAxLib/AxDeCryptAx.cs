@@ -13,6 +13,10 @@ namespace NorvoBex.CYRAVEX.AxDeCryptAxLib {
     [DesignTimeVisible(true)]
     public class AxDeCryptAx : AxHost {
         
+        public AxDeCryptAx() : 
+                base("f87e0652-4ef7-403e-802c-1baf0a74920a") {
+        }
+        
         /// <summary>
         /// Connection to the control's event source; DetachSink disconnects through it, so it must
         /// be set by CreateSink first.

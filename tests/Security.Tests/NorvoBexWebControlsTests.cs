@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Web;
+using System.Web.Hosting;
+using Alvorio.ZTB.WebControls;
+using NorvoBex;
+using Xunit;
+using Strings = StringTable.StringTable;
+
+namespace Security.Tests
+{
+    /// <summary>
+    /// The ASP.NET controls of 011_NorvoBex (issue 13) on a page, as System.Web serves it: a web
+    /// application domain made by ApplicationHost over a temporary site (the test's assemblies in
+    /// its bin/), one request at a time through HttpRuntime.
+    /// </summary>
+    public class NorvoBexWebControlsTests
+    {
+        public class PageHost : MarshalByRefObject
+        {
+            public string Get(string page)
+            {
+                StringWriter output = new StringWriter();
+                HttpRuntime.ProcessRequest(new SimpleWorkerRequest(page, "", output));
+                return output.ToString();
+            }
+        }
+
+        private static readonly Lazy<Tuple<string, PageHost>> site = new Lazy<Tuple<string, PageHost>>(() =>
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "norvobex-web-" + Guid.NewGuid().ToString("N"));
+            string bin = Path.Combine(dir, "bin");
+            Directory.CreateDirectory(bin);
+            string from = Path.GetDirectoryName(new Uri(typeof(NorvoBexWebControlsTests).Assembly.CodeBase).LocalPath);
+            foreach (string dll in Directory.GetFiles(from, "*.dll"))
+                File.Copy(dll, Path.Combine(bin, Path.GetFileName(dll)));
+            return Tuple.Create(dir, (PageHost)ApplicationHost.CreateApplicationHost(typeof(PageHost), "/", dir));
+        });
+
+        private static string Serve(string name, string body)
+        {
+            File.WriteAllText(Path.Combine(site.Value.Item1, name),
+                "<%@ Page Language=\"C#\" %>\n" +
+                "<%@ Register Assembly=\"NorvoBex\" Namespace=\"NorvoBex\" TagPrefix=\"nb\" %>\n" +
+                "<%@ Register Assembly=\"NorvoBex\" Namespace=\"Alvorio.ZTB.WebControls\" TagPrefix=\"ztb\" %>\n" +
+                "<html><head runat=\"server\"><title>t</title></head><body><form id=\"form1\" runat=\"server\">\n" +
+                body + "\n</form></body></html>\n");
+            return site.Value.Item2.Get(name);
+        }
+
+        [Fact]
+        public void CaControlPutsItsProvidersScriptInTheHeadAndItsObjectsInTheBody()
+        {
+            string html = Serve("Ca.aspx", "<nb:CaControl ID=\"ca1\" runat=\"server\" CAType=\"67\" InstallCheck=\"true\"><SignInfo SignData=\"abc\" /></nb:CaControl>");
+
+            int headEnd = html.IndexOf("</head>");
+            Assert.True(headEnd > 0, html);
+            string head = html.Substring(0, headEnd);
+            string body = html.Substring(headEnd);
+            CAInstance provider = new CAInstance(67);
+            Assert.Contains(Strings.Get(174774) + "67" + Strings.Get(174834), head);
+            Assert.Contains(Strings.Get(175456) + provider.GetProgID() + Strings.Get(175666), head);
+            Assert.Contains(provider.EpClientJS(), head);
+            Assert.Contains("<span id=\"ca1\">" + Strings.Get(176424) + Strings.Get(176186) + "/" + Strings.Get(176144) + Strings.Get(176398) + provider.EpClientObj() + Strings.Get(176438), body);
+            // SignInfo's value comes out as a hidden field inside the control.
+            Assert.Contains("<input type=\"hidden\" id=\"ca1_SignData\" name=\"ca1$SignData\" value=\"abc\" />", body);
+        }
+
+        [Fact]
+        public void EpDocShowCtlFailsAtTheHiddenRendererLookup()
+        {
+            // The renderer's type name starts with a hidden string, so no class answers to it and
+            // the page fails with the control's own message, built around DocumentType + ControlType.
+            string html = Serve("Doc.aspx", "<ztb:EpDocShowCtl ID=\"doc1\" runat=\"server\" DocumentType=\"PDF\" ControlType=\"1\" Width=\"400\" Height=\"300\" />");
+
+            Assert.Contains(Strings.Get(669840) + "PDF1" + Strings.Get(669858), html);
+        }
+
+        [Fact]
+        public void EveryDocumentTypeHasARendererUnderTheLookupsName()
+        {
+            foreach (EpDocShowCtl.DocType type in Enum.GetValues(typeof(EpDocShowCtl.DocType)))
+            {
+                Type renderer = typeof(EpDocShowCtl).GetNestedType(type + "1");
+                Assert.True(renderer != null && typeof(EpDocShowCtl.IDoc).IsAssignableFrom(renderer), type + "1");
+            }
+        }
+    }
+}

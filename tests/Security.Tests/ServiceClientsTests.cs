@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
+using ServiceStandIn;
+using Xunit;
+
+namespace Security.Tests
+{
+    /// <summary>
+    /// Starts the server stand-in on a free 127.0.0.1 port and points the clients' settings at it;
+    /// makes the certificates and keys the tests sign with.
+    /// </summary>
+    public sealed class ServiceClientsFixture : IDisposable
+    {
+        public ServiceClientsFixture()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Server = new StandInServer(port);
+            Server.Start();
+            BaseUrl = "http://127.0.0.1:" + port + "/";
+            Signer = MakeCertificate("CN=Test User, O=Test Org", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(30));
+            Server.Register(Signer);
+        }
+
+        /// <summary>Points the clients' settings at the stand-in (called by each test: Mono may reload the configuration in between).</summary>
+        public void PointSettingsAtStandIn()
+        {
+            SetSetting("NorvoBex_HuncaService_HuncaSVSServiceImplService", BaseUrl + "HuncaSVSService");
+            SetSetting("NorvoBex_CertificateAuthorityServices_CertificateAuthorityServices", BaseUrl + "CertificateAuthorityServices");
+            SetAppSetting("ahscaWSUrl", BaseUrl + "ahsca/QueryCertState?op=1");
+            SetAppSetting("HaubenCaServer", "127.0.0.1:" + Server.Port);
+        }
+
+        public StandInServer Server { get; private set; }
+
+        public string BaseUrl { get; private set; }
+
+        public X509Certificate2 Signer { get; private set; }
+
+        public string SignerBase64
+        {
+            get { return Convert.ToBase64String(Signer.RawData); }
+        }
+
+        public string SignPkcs1(string data)
+        {
+            return Convert.ToBase64String(Signer.GetRSAPrivateKey().SignData(Encoding.UTF8.GetBytes(data), HashAlgorithmName.SHA1, RSASignaturePadding.Pkcs1));
+        }
+
+        public string SignPkcs7(string data)
+        {
+            SignedCms cms = new SignedCms(new ContentInfo(Encoding.UTF8.GetBytes(data)));
+            cms.ComputeSignature(new CmsSigner(Signer));
+            return Convert.ToBase64String(cms.Encode());
+        }
+
+        public void Dispose()
+        {
+            Server.Dispose();
+        }
+
+        // NorvoBex.Properties.Settings is internal; its web service URLs are set in memory, as a config file would.
+        private static void SetSetting(string name, string value)
+        {
+            Type settings = typeof(Hunca).Assembly.GetType("NorvoBex.Properties.Settings");
+            ((ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null, null))[name] = value;
+        }
+
+        // appSettings as a config file would give them. Mono's configuration system builds every
+        // read of AppSettings afresh from its Configuration object, so the keys are added there.
+        private static void SetAppSetting(string key, string value)
+        {
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system, null);
+            config.AppSettings.Settings.Remove(key);
+            config.AppSettings.Settings.Add(key, value);
+        }
+
+        // Mono has no CertificateRequest: the certificate and key are made with BouncyCastle and
+        // handed over as a PKCS#12 that Mono reads (3DES, SHA-1 MAC).
+        private static X509Certificate2 MakeCertificate(string subject, DateTime notBefore, DateTime notAfter)
+        {
+            SecureRandom random = new SecureRandom();
+            RsaKeyPairGenerator generator = new RsaKeyPairGenerator();
+            generator.Init(new KeyGenerationParameters(random, 2048));
+            AsymmetricCipherKeyPair keys = generator.GenerateKeyPair();
+            X509V3CertificateGenerator builder = new X509V3CertificateGenerator();
+            builder.SetSerialNumber(new BigInteger(64, random).Add(BigInteger.One));
+            builder.SetSubjectDN(new X509Name(subject));
+            builder.SetIssuerDN(new X509Name(subject));
+            builder.SetNotBefore(notBefore.ToUniversalTime());
+            builder.SetNotAfter(notAfter.ToUniversalTime());
+            builder.SetPublicKey(keys.Public);
+            Org.BouncyCastle.X509.X509Certificate certificate = builder.Generate(new Asn1SignatureFactory("SHA256WITHRSA", keys.Private, random));
+            Pkcs12Store store = new Pkcs12StoreBuilder()
+                .SetCertAlgorithm(Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.PbeWithShaAnd3KeyTripleDesCbc)
+                .SetKeyAlgorithm(Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.PbeWithShaAnd3KeyTripleDesCbc)
+                .Build();
+            store.SetKeyEntry("key", new AsymmetricKeyEntry(keys.Private), new[] { new X509CertificateEntry(certificate) });
+            using (MemoryStream pfx = new MemoryStream())
+            {
+                store.Save(pfx, "test".ToCharArray(), random);
+                return new X509Certificate2(pfx.ToArray(), "test", X509KeyStorageFlags.Exportable);
+            }
+        }
+    }
+
+    public class ServiceClientsTests : IClassFixture<ServiceClientsFixture>
+    {
+        private readonly ServiceClientsFixture fixture;
+
+        public ServiceClientsTests(ServiceClientsFixture fixture)
+        {
+            this.fixture = fixture;
+            fixture.PointSettingsAtStandIn();
+        }
+
+        [Fact]
+        public void HuncaReadsCertificateFieldsAndVerifiesSignatures()
+        {
+            Hunca hunca = new Hunca();
+            Assert.Equal(fixture.Signer.SerialNumber, hunca.HuncaGetSn(fixture.SignerBase64));
+            Assert.Equal(fixture.Signer.Subject, hunca.HuncaGetSubject(fixture.SignerBase64));
+            Assert.Equal(0, hunca.HuncaVerify(fixture.SignerBase64, "order 42", fixture.SignPkcs1("order 42")));
+            Assert.NotEqual(0, hunca.HuncaVerify(fixture.SignerBase64, "order 43", fixture.SignPkcs1("order 42")));
+        }
+
+        [Fact]
+        public void AgwP7VerifyReturnsTheSignedContentOnlyForAValidSignature()
+        {
+            AGWService service = new AGWService();
+            service.Url = fixture.BaseUrl + "Webservice-Ca/services/AGWService";
+            P7VerifyReq request = new P7VerifyReq();
+            request.appID = "app";
+            request.operID = "operator";
+            request.sigCert = fixture.SignerBase64;
+            request.signedData = fixture.SignPkcs7("bid 7");
+            P7VerifyResp response = service.WS_P7Verify(request);
+            Assert.Equal(0, response.result);
+            Assert.Equal("bid 7", response.orgData);
+
+            byte[] tampered = Convert.FromBase64String(request.signedData);
+            tampered[tampered.Length - 8] ^= 1;
+            request.signedData = Convert.ToBase64String(tampered);
+            Assert.NotEqual(0, service.WS_P7Verify(request).result);
+        }
+
+        [Fact]
+        public void SncaCheckAcceptsAValidPkcs7AndRejectsATamperedOne()
+        {
+            CertificateAuthorityServices service = new CertificateAuthorityServices();
+            bool valid, specified;
+            service.checkSNCAPKCS7Certificate(fixture.SignPkcs7("tender"), out valid, out specified);
+            Assert.True(valid);
+            Assert.True(specified);
+
+            byte[] tampered = Convert.FromBase64String(fixture.SignPkcs7("tender"));
+            tampered[tampered.Length - 8] ^= 1;
+            service.checkSNCAPKCS7Certificate(Convert.ToBase64String(tampered), out valid, out specified);
+            Assert.False(valid);
+        }
+
+        [Fact]
+        public void RecordQueryReportsARegisteredCertificateAndAnUnknownOne()
+        {
+            NorvoBex.RecordQuery.RecordQueryClient client = new NorvoBex.RecordQuery.RecordQueryClient();
+            Assert.Equal("13", client.QueryRecord(fixture.Signer.SerialNumber, fixture.Signer.Subject, "Test Org"));
+            Assert.Equal("-1", client.QueryRecord("0102", fixture.Signer.Subject, "Test Org"));
+        }
+    }
+}
