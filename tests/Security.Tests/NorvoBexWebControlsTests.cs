@@ -29,7 +29,9 @@ namespace Security.Tests
 
         private static readonly Lazy<Tuple<string, PageHost>> site = new Lazy<Tuple<string, PageHost>>(() =>
         {
-            string dir = Path.Combine(Path.GetTempPath(), "norvobex-web-" + Guid.NewGuid().ToString("N"));
+            // One site folder, made anew by each run.
+            string dir = Path.Combine(Path.GetTempPath(), "norvobex-web");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
             string bin = Path.Combine(dir, "bin");
             Directory.CreateDirectory(bin);
             string from = Path.GetDirectoryName(new Uri(typeof(NorvoBexWebControlsTests).Assembly.CodeBase).LocalPath);

@@ -1,6 +1,6 @@
 using System;
-using System.Collections.Specialized;
 using System.Configuration;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -9,6 +9,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Xml.Linq;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Operators;
@@ -41,13 +42,11 @@ namespace Security.Tests
             Server.Register(Signer);
         }
 
-        /// <summary>Points the clients' settings at the stand-in (called by each test: Mono may reload the configuration in between).</summary>
+        /// <summary>Points the web service clients' settings at the stand-in.</summary>
         public void PointSettingsAtStandIn()
         {
             SetSetting("NorvoBex_HuncaService_HuncaSVSServiceImplService", BaseUrl + "HuncaSVSService");
             SetSetting("NorvoBex_CertificateAuthorityServices_CertificateAuthorityServices", BaseUrl + "CertificateAuthorityServices");
-            SetAppSetting("ahscaWSUrl", BaseUrl + "ahsca/QueryCertState?op=1");
-            SetAppSetting("HaubenCaServer", "127.0.0.1:" + Server.Port);
         }
 
         public StandInServer Server { get; private set; }
@@ -79,20 +78,35 @@ namespace Security.Tests
         }
 
         // NorvoBex.Properties.Settings is internal; its web service URLs are set in memory, as a config file would.
+        // (appSettings can't be set so in-process under Mono: once System.Web has read its configuration they
+        // come from machine.config only; the example host reads them from its own config file.)
         private static void SetSetting(string name, string value)
         {
             Type settings = typeof(Hunca).Assembly.GetType("NorvoBex.Properties.Settings");
             ((ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null, null))[name] = value;
         }
 
-        // appSettings as a config file would give them. Mono's configuration system builds every
-        // read of AppSettings afresh from its Configuration object, so the keys are added there.
-        private static void SetAppSetting(string key, string value)
+        /// <summary>Runs the example host (examples/ServiceClientsHost) beside the vendor DLL stand-ins,
+        /// with its settings pointed at the stand-in; returns what it prints.</summary>
+        public string RunHost(params string[] args)
         {
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            Configuration config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system, null);
-            config.AppSettings.Settings.Remove(key);
-            config.AppSettings.Settings.Add(key, value);
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            new XDocument(new XElement("configuration", new XElement("appSettings",
+                new XElement("add", new XAttribute("key", "HaubenCaServer"), new XAttribute("value", "127.0.0.1:" + Server.Port)),
+                new XElement("add", new XAttribute("key", "ahscaWSUrl"), new XAttribute("value", BaseUrl + "ahsca/QueryCertState?op=1")))))
+                .Save(Path.Combine(folder, "ServiceClientsHost.exe.config"));
+            ProcessStartInfo start = new ProcessStartInfo("mono", "ServiceClientsHost.exe \"" + string.Join("\" \"", args) + "\"");
+            start.WorkingDirectory = folder;
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            start.StandardOutputEncoding = Encoding.UTF8;
+            using (Process host = Process.Start(start))
+            {
+                string output = host.StandardOutput.ReadToEnd();
+                host.WaitForExit();
+                Assert.Equal(0, host.ExitCode);
+                return output.Trim();
+            }
         }
 
         // Mono has no CertificateRequest: the certificate and key are made with BouncyCastle and
@@ -182,9 +196,40 @@ namespace Security.Tests
         [Fact]
         public void RecordQueryReportsARegisteredCertificateAndAnUnknownOne()
         {
-            NorvoBex.RecordQuery.RecordQueryClient client = new NorvoBex.RecordQuery.RecordQueryClient();
-            Assert.Equal("13", client.QueryRecord(fixture.Signer.SerialNumber, fixture.Signer.Subject, "Test Org"));
-            Assert.Equal("-1", client.QueryRecord("0102", fixture.Signer.Subject, "Test Org"));
+            Assert.Equal("13", fixture.RunHost("query", fixture.Signer.SerialNumber, fixture.Signer.Subject, "Test Org"));
+            Assert.Equal("-1", fixture.RunHost("query", "0102", fixture.Signer.Subject, "Test Org"));
+        }
+
+        [Fact]
+        public void HaubenCaServerVerificationOfType32()
+        {
+            Assert.Equal("true", fixture.RunHost("verify", "32", "contract 9", fixture.SignerBase64, fixture.SignPkcs1("contract 9")));
+            Assert.Equal("false", fixture.RunHost("verify", "32", "contract 10", fixture.SignerBase64, fixture.SignPkcs1("contract 9")));
+        }
+
+        [Fact]
+        public void HebcaSoapClientServerVerificationOfType29()
+        {
+            Assert.Equal("验证正确", fixture.RunHost("verify", "29", "contract 9", fixture.SignerBase64, fixture.SignPkcs1("contract 9")));
+            Assert.Equal("验证错误", fixture.RunHost("verify", "29", "contract 10", fixture.SignerBase64, fixture.SignPkcs1("contract 9")));
+        }
+
+        [Fact]
+        public void CapicomEnvelopeOfType13OpensWithTheRecipientsKey()
+        {
+            string certFile = Path.Combine(Path.GetTempPath(), "ServiceClientsTests-" + Guid.NewGuid().ToString("N") + ".cer");
+            File.WriteAllText(certFile, fixture.SignerBase64);
+            try
+            {
+                EnvelopedCms envelope = new EnvelopedCms();
+                envelope.Decode(Convert.FromBase64String(fixture.RunHost("envelope", "13", "session key 1", certFile)));
+                envelope.Decrypt(new X509Certificate2Collection(fixture.Signer));
+                Assert.Equal("session key 1", Encoding.Unicode.GetString(envelope.ContentInfo.Content));
+            }
+            finally
+            {
+                File.Delete(certFile);
+            }
         }
     }
 }
