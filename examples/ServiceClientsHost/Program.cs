@@ -16,7 +16,7 @@ namespace ServiceClientsHost
     {
         private static int Main(string[] args)
         {
-            Console.OutputEncoding = Encoding.UTF8;
+            Console.OutputEncoding = new UTF8Encoding(false);
             if (args.Length == 5 && args[0] == "verify")
             {
                 Console.WriteLine(AlvoRioCA.EpDataVerify(int.Parse(args[1]), args[2], args[3], args[4]));

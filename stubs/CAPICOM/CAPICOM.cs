@@ -24,8 +24,7 @@ namespace CAPICOM
 
 	public enum CAPICOM_ENCODING_TYPE
 	{
-		CAPICOM_ENCODE_BASE64,
-		CAPICOM_ENCODE_BINARY
+		CAPICOM_ENCODE_BASE64
 	}
 
 	public enum CAPICOM_CERTIFICATE_FIND_TYPE
@@ -207,12 +206,7 @@ namespace CAPICOM
 		{
 			EnvelopedCms cms = new EnvelopedCms(new ContentInfo(Encoding.Unicode.GetBytes(this.Content ?? "")));
 			cms.Encrypt(new CmsRecipientCollection(SubjectIdentifierType.IssuerAndSerialNumber, this.recipients.certificates));
-			byte[] encoded = cms.Encode();
-			if (EncodingType == CAPICOM_ENCODING_TYPE.CAPICOM_ENCODE_BASE64)
-			{
-				return Convert.ToBase64String(encoded);
-			}
-			return Encoding.Unicode.GetString(encoded);
+			return Convert.ToBase64String(cms.Encode());
 		}
 	}
 }
