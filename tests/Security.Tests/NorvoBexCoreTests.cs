@@ -4,11 +4,7 @@ using System.Security.Cryptography;
 using System.Text;
 using NorvoBex;
 using NorvoBex.CertCrypto;
-using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Crypto.Generators;
-using Org.BouncyCastle.Crypto.Operators;
-using Org.BouncyCastle.Math;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
 using Org.BouncyCastle.X509;
@@ -65,21 +61,7 @@ namespace Security.Tests
         }
 
         private static readonly Lazy<Tuple<AsymmetricCipherKeyPair, X509Certificate>> KeyAndCert = new Lazy<Tuple<AsymmetricCipherKeyPair, X509Certificate>>(() =>
-        {
-            RsaKeyPairGenerator generator = new RsaKeyPairGenerator();
-            generator.Init(new KeyGenerationParameters(new SecureRandom(), 1024));
-            AsymmetricCipherKeyPair pair = generator.GenerateKeyPair();
-            X509V3CertificateGenerator certGenerator = new X509V3CertificateGenerator();
-            X509Name name = new X509Name("CN=NorvoBex Test,O=Test");
-            certGenerator.SetSerialNumber(BigInteger.ValueOf(12345));
-            certGenerator.SetIssuerDN(name);
-            certGenerator.SetSubjectDN(name);
-            certGenerator.SetNotBefore(DateTime.UtcNow.AddDays(-1));
-            certGenerator.SetNotAfter(DateTime.UtcNow.AddYears(1));
-            certGenerator.SetPublicKey(pair.Public);
-            X509Certificate cert = certGenerator.Generate(new Asn1SignatureFactory("SHA256WITHRSA", pair.Private));
-            return Tuple.Create(pair, cert);
-        });
+            TestCertificates.SelfSigned("CN=NorvoBex Test,O=Test", DateTime.Now.AddDays(-1), DateTime.Now.AddYears(1)));
 
         private void WriteKeyFiles(out string cerPath, out string p12Path, string password)
         {

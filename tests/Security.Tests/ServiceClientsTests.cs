@@ -9,11 +9,7 @@ using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Xml.Linq;
-using Org.BouncyCastle.Asn1.X509;
-using Org.BouncyCastle.Crypto.Generators;
-using Org.BouncyCastle.Crypto.Operators;
 using Org.BouncyCastle.Crypto;
-using Org.BouncyCastle.Math;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.Security;
 using Org.BouncyCastle.X509;
@@ -108,22 +104,14 @@ namespace Security.Tests
             }
         }
 
-        // Mono has no CertificateRequest: the certificate and key are made with BouncyCastle and
-        // handed over as a PKCS#12 that Mono reads (3DES, SHA-1 MAC).
+        // The certificate and key (TestCertificates) are handed over as a PKCS#12 that Mono reads
+        // (3DES, SHA-1 MAC).
         private static X509Certificate2 MakeCertificate(string subject, DateTime notBefore, DateTime notAfter)
         {
             SecureRandom random = new SecureRandom();
-            RsaKeyPairGenerator generator = new RsaKeyPairGenerator();
-            generator.Init(new KeyGenerationParameters(random, 2048));
-            AsymmetricCipherKeyPair keys = generator.GenerateKeyPair();
-            X509V3CertificateGenerator builder = new X509V3CertificateGenerator();
-            builder.SetSerialNumber(new BigInteger(64, random).Add(BigInteger.One));
-            builder.SetSubjectDN(new X509Name(subject));
-            builder.SetIssuerDN(new X509Name(subject));
-            builder.SetNotBefore(notBefore.ToUniversalTime());
-            builder.SetNotAfter(notAfter.ToUniversalTime());
-            builder.SetPublicKey(keys.Public);
-            Org.BouncyCastle.X509.X509Certificate certificate = builder.Generate(new Asn1SignatureFactory("SHA256WITHRSA", keys.Private, random));
+            Tuple<AsymmetricCipherKeyPair, Org.BouncyCastle.X509.X509Certificate> made = TestCertificates.SelfSigned(subject, notBefore, notAfter);
+            AsymmetricCipherKeyPair keys = made.Item1;
+            Org.BouncyCastle.X509.X509Certificate certificate = made.Item2;
             Pkcs12Store store = new Pkcs12StoreBuilder()
                 .SetCertAlgorithm(Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.PbeWithShaAnd3KeyTripleDesCbc)
                 .SetKeyAlgorithm(Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.PbeWithShaAnd3KeyTripleDesCbc)

@@ -334,26 +334,46 @@ namespace FileSealing
             return GetEncryptSK(sk, strCertPath);
         }
 
+        /// <summary>
+        /// The CryptoAPI provider, tried in the order the package writers and readers use.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private string WriteEncryptedFile(string strFileName, string strSK, bool withHashes)
+        private static IntPtr AcquireProvider()
         {
-            string encName = strFileName + ".pkc";
             IntPtr hProv = IntPtr.Zero;
             if (!CryptAcquireContext(ref hProv, null, null, PrimaryProviderType, 0u))
                 if (!CryptAcquireContext(ref hProv, null, null, PrimaryProviderType, AesProviderType))
                     if (!CryptAcquireContext(ref hProv, null, null, PrimaryProviderType, ContextFlagsTwo))
                         if (!CryptAcquireContext(ref hProv, null, null, PrimaryProviderType, ProviderFlags))
                             CryptAcquireContext(ref hProv, null, null, FallbackProviderType, ProviderFlags);
+            return hProv;
+        }
+
+        /// <summary>
+        /// The session key derived from the hash of bKey, as the package readers derive it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static IntPtr DeriveKey(IntPtr hProv, byte[] bKey)
+        {
             IntPtr hHash = IntPtr.Zero;
             IntPtr hKey = IntPtr.Zero;
             CryptCreateHash(hProv, HashAlgorithmId, 0u, 0u, ref hHash);
+            CryptHashData(hHash, bKey, (uint)bKey.Length, 0u);
+            CryptDeriveKey(hProv, KeyAlgorithmId, hHash, 0u, ref hKey);
+            CryptDestroyHash(hHash);
+            return hKey;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private string WriteEncryptedFile(string strFileName, string strSK, bool withHashes)
+        {
+            string encName = strFileName + ".pkc";
+            IntPtr hProv = AcquireProvider();
             // The key bytes are hashed exactly as DecryptFile hashes its password.
             byte[] bKey = new byte[strSK.Length];
             for (int i = 0; i < strSK.Length; i++)
                 bKey[i] = (byte)strSK[i];
-            CryptHashData(hHash, bKey, (uint)bKey.Length, 0u);
-            CryptDeriveKey(hProv, KeyAlgorithmId, hHash, 0u, ref hKey);
-            CryptDestroyHash(hHash);
+            IntPtr hKey = DeriveKey(hProv, bKey);
 
             FileStream fs = File.Open(encName, FileMode.Create, FileAccess.Write);
             WriteUtf8Text(fs, "<?xml version=\"1.0\" encoding=\"utf-8\"?><EncFile IVBytes=\"00\">");
@@ -406,24 +426,14 @@ namespace FileSealing
                 if (bodies.Length < SrcFileCount || files.Length < SrcFileCount || keys.Length < SrcFileCount)
                     return false;
 
-                IntPtr hProv = IntPtr.Zero;
-                if (!HYEN3iAUY(ref hProv, null, null, PrimaryProviderType, 0u))
-                    if (!HYEN3iAUY(ref hProv, null, null, PrimaryProviderType, AesProviderType))
-                        if (!HYEN3iAUY(ref hProv, null, null, PrimaryProviderType, ContextFlagsTwo))
-                            if (!HYEN3iAUY(ref hProv, null, null, PrimaryProviderType, ProviderFlags))
-                                HYEN3iAUY(ref hProv, null, null, FallbackProviderType, ProviderFlags);
+                IntPtr hProv = AcquireProvider();
                 for (int i = 0; i < SrcFileCount; i++)
                 {
-                    IntPtr hHash = IntPtr.Zero;
-                    IntPtr hKey = IntPtr.Zero;
-                    CryptCreateHash(hProv, HashAlgorithmId, 0u, 0u, ref hHash);
                     // The writers hash the key in a zero-filled 128-byte buffer.
                     byte[] bKey = new byte[128];
                     for (int j = 0; j < keys[i].Length && j < 128; j++)
                         bKey[j] = (byte)keys[i][j];
-                    CryptHashData(hHash, bKey, (uint)bKey.Length, 0u);
-                    CryptDeriveKey(hProv, KeyAlgorithmId, hHash, 0u, ref hKey);
-                    CryptDestroyHash(hHash);
+                    IntPtr hKey = DeriveKey(hProv, bKey);
                     if (hKey == IntPtr.Zero)
                     {
                         CryptReleaseContext(hProv, 0u);

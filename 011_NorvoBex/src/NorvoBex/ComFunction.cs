@@ -12,16 +12,9 @@ namespace NorvoBex
     /// </summary>
     public static class ComFunction
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static string ToHex(byte[] hashArray)
-        {
-            StringBuilder sb = new StringBuilder(hashArray.Length * 2);
-            for (int i = 0; i < hashArray.Length; i++)
-            {
-                sb.Append(hashArray[i].ToString("X2"));
-            }
-            return sb.ToString();
-        }
+        // OIDs of the digests, for NorvoBex.Hash.
+        private const string Md5Oid = "1.2.840.113549.2.5";
+        private const string Sha1Oid = "1.3.14.3.2.26";
 
         /// <summary>
         /// MD5 of the UTF-8 bytes of str.
@@ -35,10 +28,7 @@ namespace NorvoBex
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string HashString(byte[] data)
         {
-            using (MD5 md5 = MD5.Create())
-            {
-                return ToHex(md5.ComputeHash(data));
-            }
+            return new Hash(Md5Oid).ComputeHashString(data);
         }
 
         /// <summary>
@@ -49,7 +39,7 @@ namespace NorvoBex
         {
             using (MD5 md5 = MD5.Create())
             {
-                return ToHex(md5.ComputeHash(stream));
+                return Startup.Utils.ConvertBytesToHexString(md5.ComputeHash(stream));
             }
         }
 
@@ -123,9 +113,8 @@ namespace NorvoBex
         public static string GetSHA1Hash(string filePath)
         {
             using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
-            using (SHA1 sha1 = SHA1.Create())
             {
-                return ToHex(sha1.ComputeHash(fs));
+                return new Hash(Sha1Oid).ComputeHashString(fs);
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using System.Security.Cryptography;
 using System.Text;
 
 namespace Startup
@@ -17,10 +16,8 @@ namespace Startup
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static byte[] Hash(string data)
         {
-            using (SHA1 sha1 = SHA1.Create())
-            {
-                return sha1.ComputeHash(Encoding.UTF8.GetBytes(data));
-            }
+            // 1.3.14.3.2.26 is SHA-1.
+            return new NorvoBex.Hash("1.3.14.3.2.26").ComputeHash(Encoding.UTF8.GetBytes(data));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
