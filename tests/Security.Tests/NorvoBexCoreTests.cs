@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
 using System.Text;
 using NorvoBex;
 using NorvoBex.CertCrypto;
@@ -137,6 +138,23 @@ namespace Security.Tests
             Assert.False(string.IsNullOrEmpty(mac));
             if (Type.GetType("Mono.Runtime") != null)
                 Assert.Equal(global::StringTable.StringTable.AxCC7KspBA(128), mac);
+        }
+
+        [Fact]
+        public void SealingProviderOfType74VerifiesSignaturesAndEnvelopesToACertificateFile()
+        {
+            // Type 74 runs over the NetONEX stand-in; its CAInit needs no device.
+            Assert.Equal(1, AlvoRioCA.CAInit(74));
+            var key = ServiceClientsFixture.MakeCertificate("CN=Sealing Test, O=Test Org", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(30));
+            string cert = Convert.ToBase64String(key.RawData);
+            string signature = Convert.ToBase64String(System.Security.Cryptography.X509Certificates.RSACertificateExtensions.GetRSAPrivateKey(key).SignData(Encoding.UTF8.GetBytes("原文 data"), HashAlgorithmName.SHA1, RSASignaturePadding.Pkcs1));
+            Assert.Equal("验签成功", AlvoRioCA.EpDataVerify("原文 data", cert, signature, 0, "", 0, 0));
+            Assert.Equal("验签失败", AlvoRioCA.EpDataVerify("原文 data!", cert, signature, 0, "", 0, 0));
+
+            EnvelopedCms envelope = new EnvelopedCms();
+            envelope.Decode(Convert.FromBase64String(AlvoRioCA.GetEncryptSK("session key", WriteFile("enc.cer", Encoding.ASCII.GetBytes(cert)))));
+            envelope.Decrypt(new System.Security.Cryptography.X509Certificates.X509Certificate2Collection(key));
+            Assert.Equal("session key", Encoding.UTF8.GetString(envelope.ContentInfo.Content));
         }
 
         private static string Element(string package, string name)

@@ -106,7 +106,7 @@ namespace Security.Tests
 
         // The certificate and key (TestCertificates) are handed over as a PKCS#12 that Mono reads
         // (3DES, SHA-1 MAC).
-        private static X509Certificate2 MakeCertificate(string subject, DateTime notBefore, DateTime notAfter)
+        internal static X509Certificate2 MakeCertificate(string subject, DateTime notBefore, DateTime notAfter)
         {
             SecureRandom random = new SecureRandom();
             Tuple<AsymmetricCipherKeyPair, Org.BouncyCastle.X509.X509Certificate> made = TestCertificates.SelfSigned(subject, notBefore, notAfter);
