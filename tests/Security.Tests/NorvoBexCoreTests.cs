@@ -147,7 +147,7 @@ namespace Security.Tests
             Assert.Equal(1, AlvoRioCA.CAInit(74));
             var key = ServiceClientsFixture.MakeCertificate("CN=Sealing Test, O=Test Org", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(30));
             string cert = Convert.ToBase64String(key.RawData);
-            string signature = Convert.ToBase64String(System.Security.Cryptography.X509Certificates.RSACertificateExtensions.GetRSAPrivateKey(key).SignData(Encoding.UTF8.GetBytes("原文 data"), HashAlgorithmName.SHA1, RSASignaturePadding.Pkcs1));
+            string signature = ServiceClientsFixture.SignPkcs1(key, "原文 data");
             Assert.Equal("验签成功", AlvoRioCA.EpDataVerify("原文 data", cert, signature, 0, "", 0, 0));
             Assert.Equal("验签失败", AlvoRioCA.EpDataVerify("原文 data!", cert, signature, 0, "", 0, 0));
 

@@ -57,7 +57,12 @@ namespace Security.Tests
 
         public string SignPkcs1(string data)
         {
-            return Convert.ToBase64String(Signer.GetRSAPrivateKey().SignData(Encoding.UTF8.GetBytes(data), HashAlgorithmName.SHA1, RSASignaturePadding.Pkcs1));
+            return SignPkcs1(Signer, data);
+        }
+
+        internal static string SignPkcs1(X509Certificate2 key, string data)
+        {
+            return Convert.ToBase64String(key.GetRSAPrivateKey().SignData(Encoding.UTF8.GetBytes(data), HashAlgorithmName.SHA1, RSASignaturePadding.Pkcs1));
         }
 
         public string SignPkcs7(string data)
