@@ -11,9 +11,8 @@ public class AlvoRioCA
     static int currentCAType = -1;
     /// <summary>
     /// The one provider that every Ep* and Get* wrapper here forwards to. It is shared by all
-    /// callers in the process. CAInit replaces it, and so does the four-argument EpDataVerify, so a
-    /// later call reaches whichever provider was set last. Until one of them runs it is null, and
-    /// the wrappers would throw NullReferenceException.
+    /// callers in the process. CAInit replaces it, so a later call reaches whichever provider was
+    /// set last. Until CAInit runs it is null, and the wrappers would throw NullReferenceException.
     /// </summary>
     public static CABase cABase;
 
@@ -608,15 +607,15 @@ public class AlvoRioCA
 
     
     /// <summary>
-    /// Verifies on the server through a provider chosen by CAType. As a side effect it replaces the
-    /// shared cABase with a fresh, uninitialised instance. Every later wrapper call then goes to
-    /// that instance, not to the one CAInit set up. For -1 the instance is null and this throws.
+    /// Verifies on the server through a provider chosen by CAType. It uses a fresh, uninitialised
+    /// instance of its own and leaves the shared cABase as CAInit set it up. For -1 the instance is
+    /// null and this throws.
     /// </summary>
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public static string EpDataVerify(int CAType ,string OrgData, string Cer, string Ds)
     {
-        cABase = GetCAInstance(CAType);
-        return cABase.DataVerifyOnServer(OrgData, Cer, Ds);
+        CABase verifier = GetCAInstance(CAType);
+        return verifier.DataVerifyOnServer(OrgData, Cer, Ds);
 
     }
 

@@ -148,8 +148,27 @@ namespace Security.Tests
             var key = ServiceClientsFixture.MakeCertificate("CN=Sealing Test, O=Test Org", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(30));
             string cert = Convert.ToBase64String(key.RawData);
             string signature = ServiceClientsFixture.SignPkcs1(key, "原文 data");
-            Assert.Equal("验签成功", AlvoRioCA.EpDataVerify("原文 data", cert, signature, 0, "", 0, 0));
-            Assert.Equal("验签失败", AlvoRioCA.EpDataVerify("原文 data!", cert, signature, 0, "", 0, 0));
+            // The user's own certificate (the store's) stays the provider's after it verifies another signer's.
+            var own = new System.Security.Cryptography.X509Certificates.X509Certificate2(ServiceClientsFixture.MakeCertificate("CN=Sealing Own, O=Test Org", DateTime.Now.AddDays(-1), DateTime.Now.AddDays(30)).RawData);
+            var store = new System.Security.Cryptography.X509Certificates.X509Store(System.Security.Cryptography.X509Certificates.StoreName.My, System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
+            store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadWrite);
+            store.Add(own);
+            try
+            {
+                Assert.Equal(1, AlvoRioCA.EpCertInit(0, "", ""));
+                string ownSerial = AlvoRioCA.GetCertSN();
+                Assert.Equal("验签成功", AlvoRioCA.EpDataVerify("原文 data", cert, signature, 0, "", 0, 0));
+                Assert.Equal("验签失败", AlvoRioCA.EpDataVerify("原文 data!", cert, signature, 0, "", 0, 0));
+                Assert.Equal(ownSerial, AlvoRioCA.GetCertSN());
+                // A server check through another type leaves the provider CAInit set up in place.
+                Assert.Equal("-1", AlvoRioCA.EpDataVerify(108, "原文 data", cert, signature));
+                Assert.Equal("验签成功", AlvoRioCA.EpDataVerify("原文 data", cert, signature, 0, "", 0, 0));
+            }
+            finally
+            {
+                store.Remove(own);
+                store.Close();
+            }
 
             EnvelopedCms envelope = new EnvelopedCms();
             envelope.Decode(Convert.FromBase64String(AlvoRioCA.GetEncryptSK("session key", WriteFile("enc.cer", Encoding.ASCII.GetBytes(cert)))));
