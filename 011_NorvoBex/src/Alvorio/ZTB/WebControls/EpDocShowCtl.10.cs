@@ -192,9 +192,9 @@ namespace Alvorio.ZTB.WebControls
                 strBuilder.AppendLine(parent.ID + "_Find=function(txt){return document.getElementById('PdfReader')._AdobeReaderDoc._Find(txt,1,0,0,0,0,0,0);}");
                 strBuilder.AppendLine(parent.ID + "_getPageCount=function(){return document.getElementById('PdfReader')._AdobeReaderDoc._GetPageCout()}");
                 strBuilder.AppendLine(parent.ID + "_getCurrentPage=function(){return document.getElementById('PdfReader')._AdobeReaderDoc._GetCurrentPage()}");
-                // This calls a global named PdfReader_getCurrentPage, which is defined above only
-                // when parent.ID is "PdfReader".
-                strBuilder.AppendLine(parent.ID + "_gotoPage=function(page){return document.getElementById('PdfReader')._AdobeReaderDoc._GotoPage(PdfReader_getCurrentPage(),1,page,0,0,1,1,0);}");
+                // This calls the current-page helper defined above with the same parent.ID
+                // prefix.
+                strBuilder.AppendLine(parent.ID + "_gotoPage=function(page){return document.getElementById('PdfReader')._AdobeReaderDoc._GotoPage(" + parent.ID + "_getCurrentPage(),1,page,0,0,1,1,0);}");
                 strBuilder.AppendLine(parent.ID + "_download=function(){return document.getElementById('PdfReader')._AdobeReaderDoc._DownLoadCurrentDoc();}");
                 // Every thumbnail is requested with the same fixed second argument, 360.
                 strBuilder.AppendLine(parent.ID + "_pageToThumbnail=function(page){return document.getElementById('PdfReader')._AdobeReaderDoc._PageToThumbnail(page,360);}");
