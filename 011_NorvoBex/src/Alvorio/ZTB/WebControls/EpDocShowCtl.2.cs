@@ -332,9 +332,9 @@ namespace Alvorio.ZTB.WebControls
                 StringBuilder sbTemp = new StringBuilder();
                 // Each flag is written from the parent's property on every call, so the plug-in
                 // reflects the control's state at render time.
-                sbTemp.Append("PDF1.CanOpenClose=" + parent.CanOpenCloseFile + ";\r\n");
-                sbTemp.Append("PDF1.CanPrint = " + parent.CanPrintFile + ";\r\n");
-                sbTemp.Append("PDF1.CanSign = " + parent.CanSignFile + ";\r\n");
+                sbTemp.Append("PDF1.CanOpenClose=" + parent.CanOpenCloseFile.ToString().ToLowerInvariant() + ";\r\n");
+                sbTemp.Append("PDF1.CanPrint = " + parent.CanPrintFile.ToString().ToLowerInvariant() + ";\r\n");
+                sbTemp.Append("PDF1.CanSign = " + parent.CanSignFile.ToString().ToLowerInvariant() + ";\r\n");
                 // The sign permission is pushed twice, once as the CanSign property and once
                 // through SetCanSign, and both carry the same value.
                 if (parent.CanSignFile)
