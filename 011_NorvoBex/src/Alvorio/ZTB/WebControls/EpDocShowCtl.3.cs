@@ -197,13 +197,12 @@ namespace Alvorio.ZTB.WebControls
         // with no Base path.
         if (string.IsNullOrEmpty(ocxurl))
           throw new Exception("缺少PDFTip配置信息,请在Web.config中进行配置");
-        sb.Append("document.write(\"<PARAM NAME='Base' VALUE='http://" + ocxurl.Split(':')[0] + "port=");
+        sb.Append("document.write(\"<PARAM NAME='Base' VALUE='http://" + ocxurl.Split(':')[0] + ":");
         sb.Append(ocxurl.Split(':')[1] + "/onlinereader/module/PDFViewer/'>\");");  //base路径
-        // Copy, print and print-copies all follow CanOpenCloseFile, not CanPrintFile. Changing one
-        // of these flags changes all three parameters.
+        // Copy follows CanOpenCloseFile, while print and print-copies follow CanPrintFile.
         sb.Append("document.write(\"<PARAM NAME='CanCopy' VALUE='" + parent.CanOpenCloseFile + "'>\");"); //是否可拷贝
-        sb.Append("document.write(\"<PARAM NAME='CanPrint' VALUE='" + parent.CanOpenCloseFile + "'>\");"); //是否可打印
-        sb.Append("document.write(\"<PARAM NAME='CanPrintCopies' VALUE='" + parent.CanOpenCloseFile + "'>\");"); //是否可打印
+        sb.Append("document.write(\"<PARAM NAME='CanPrint' VALUE='" + parent.CanPrintFile + "'>\");"); //是否可打印
+        sb.Append("document.write(\"<PARAM NAME='CanPrintCopies' VALUE='" + parent.CanPrintFile + "'>\");"); //是否可打印
         // A bool concatenated into a string becomes "True" or "False", so the plug-in receives
         // those words as values, not 1 or 0.
         sb.Append("document.write(\"<PARAM NAME='MsgLevel' VALUE='" + parent.CanPrintFile + "'>\");"); //输出信息级别
