@@ -257,29 +257,28 @@ namespace Alvorio.ZTB.WebControls
             {
                 StringBuilder builder = new StringBuilder();
                 
-                // The first three lines have no ID prefix; from the InsertMark CDATA line onward,
-                // every line starts with parent.ID, including the closing tags and the script
-                // tags.
+                // Only the script body lines start with parent.ID; the markup and script tags
+                // carry no prefix.
                 builder.AppendLine("<WSN ID=\"WSNWebOfficeReplace\" EVENT=\"MarkReplace(BSTR)\" LANGUAGE=\"javascript\">");
                 builder.AppendLine("<![CDATA[EpPDF1.MarkReplace(\"_WebOffice.IsReplace\");]]>");
                 builder.AppendLine("</WSN>");
                 builder.AppendLine("<WSN ID=\"WSNWebOfficeInsert\" EVENT=\"InsertMark(BSTR)\" LANGUAGE=\"javascript\">");
-                builder.AppendLine(parent.ID + "<![CDATA[EpPDF1.InsertMark();]]>");
-                builder.AppendLine(parent.ID + "</WSN>");
+                builder.AppendLine("<![CDATA[EpPDF1.InsertMark();]]>");
+                builder.AppendLine("</WSN>");
                 // These handlers are bound to an element with id WebOffice1, and calls go to
                 // <ID>_WebOffice.
-                builder.AppendLine(parent.ID + "<script language=\"JScript\" FOR=\"WebOffice1\" event=\"InsertMark(BSTR)\">");
+                builder.AppendLine("<script language=\"JScript\" FOR=\"WebOffice1\" event=\"InsertMark(BSTR)\">");
                 builder.AppendLine(parent.ID + "_WebOffice.insertMark()");
-                builder.AppendLine(parent.ID + "</script>");
+                builder.AppendLine("</script>");
 
-                builder.AppendLine(parent.ID + "<script language=\"JScript\" FOR=\"WebOffice1\" event=\"InsertFile(BSTR)\">");
+                builder.AppendLine("<script language=\"JScript\" FOR=\"WebOffice1\" event=\"InsertFile(BSTR)\">");
                 builder.AppendLine(parent.ID + "_WebOffice.InsertWordFile();");
-                builder.AppendLine(parent.ID + "</script>");
+                builder.AppendLine("</script>");
 
-                builder.AppendLine(parent.ID + "<script language=\"JScript\" FOR=\"WebOffice1\" event=\"MarkReplace(BSTR)\">");
+                builder.AppendLine("<script language=\"JScript\" FOR=\"WebOffice1\" event=\"MarkReplace(BSTR)\">");
                 builder.AppendLine(parent.ID + "_WebOffice.MarkReplace();");
                 
-                builder.AppendLine(parent.ID + "</script>");
+                builder.AppendLine("</script>");
 
                 return builder.ToString();
             }
@@ -354,21 +353,20 @@ namespace Alvorio.ZTB.WebControls
             {
                 StringBuilder builder = new StringBuilder();
               
-                // Differs from PDF19: the ID prefix starts at the second line, and there is no
-                // MarkReplace script handler.
+                // Differs from PDF19: there is no MarkReplace script handler.
                 builder.AppendLine("<WSN ID=\"WSNWebOfficeReplace\" EVENT=\"MarkReplace(BSTR)\" LANGUAGE=\"javascript\">");
-                builder.AppendLine(parent.ID + "<![CDATA[EpPDF1.MarkReplace(\"_WebOffice.IsReplace\");]]>");
-                builder.AppendLine(parent.ID + "</WSN>");
-                builder.AppendLine(parent.ID + "<WSN ID=\"WSNWebOfficeInsert\" EVENT=\"InsertMark(BSTR)\" LANGUAGE=\"javascript\">");
-                builder.AppendLine(parent.ID + "<![CDATA[EpPDF1.InsertMark();]]>");
-                builder.AppendLine(parent.ID + "</WSN>");
-                builder.AppendLine(parent.ID + "<script language=\"JScript\" FOR=\"WebOffice1\" event=\"InsertMark(BSTR)\">");
+                builder.AppendLine("<![CDATA[EpPDF1.MarkReplace(\"_WebOffice.IsReplace\");]]>");
+                builder.AppendLine("</WSN>");
+                builder.AppendLine("<WSN ID=\"WSNWebOfficeInsert\" EVENT=\"InsertMark(BSTR)\" LANGUAGE=\"javascript\">");
+                builder.AppendLine("<![CDATA[EpPDF1.InsertMark();]]>");
+                builder.AppendLine("</WSN>");
+                builder.AppendLine("<script language=\"JScript\" FOR=\"WebOffice1\" event=\"InsertMark(BSTR)\">");
                 builder.AppendLine(parent.ID + "_WebOffice.insertMark()");
-                builder.AppendLine(parent.ID + "</script>");
+                builder.AppendLine("</script>");
 
-                builder.AppendLine(parent.ID + "<script language=\"JScript\" FOR=\"WebOffice1\" event=\"InsertFile(BSTR)\">");
+                builder.AppendLine("<script language=\"JScript\" FOR=\"WebOffice1\" event=\"InsertFile(BSTR)\">");
                 builder.AppendLine(parent.ID + "_WebOffice.InsertWordFile();");
-                builder.AppendLine(parent.ID + "</script>");
+                builder.AppendLine("</script>");
                 return builder.ToString();
                
                 
