@@ -28,6 +28,7 @@ namespace Alvorio.ZTB.WebControls
                 stringBuilder.AppendLine(parent.ID + ".webobj.OpenFile('','" + "',0);");
                 stringBuilder.AppendLine(parent.ID + ".PrintRecord();");
                 stringBuilder.AppendLine(parent.ID + ".OpenFileRecord();");
+                stringBuilder.AppendLine(parent.ID + "};");
                 return stringBuilder.ToString();
             }
 
@@ -75,9 +76,9 @@ namespace Alvorio.ZTB.WebControls
             public StringBuilder CreateJSObject()
             {
                 StringBuilder stringBuilder = new StringBuilder();
-                // ApplicationPath is "/" at a site root, which gives "//" here. Under a virtual
+                // ApplicationPath is "/" at a site root, which gives "/" here. Under a virtual
                 // directory it gives, for example, "/app/".
-                string str = HttpContext.Current.Request.ApplicationPath + "/";
+                string str = HttpContext.Current.Request.ApplicationPath.TrimEnd('/') + "/";
                 stringBuilder.AppendLine(StringTable.StringTable.Get(489244) + str + StringTable.StringTable.Get(713550));
                 stringBuilder.AppendLine(StringTable.StringTable.Get(489244) + str + StringTable.StringTable.Get(713622));
                 stringBuilder.AppendLine(StringTable.StringTable.Get(489244) + str + StringTable.StringTable.Get(713692));
@@ -162,9 +163,9 @@ namespace Alvorio.ZTB.WebControls
             public string InitScript(EpDocShowCtl parent)
             {
                 StringBuilder stringBuilder = new StringBuilder();
-                stringBuilder.Append("mgr.CanOpenCloseFile=" + parent.CanOpenCloseFile + ";");
-                stringBuilder.Append("mgr.CanPrintFile=" + parent.CanPrintFile + ";");
-                stringBuilder.Append("mgr.CanSignFile=" + parent.CanSignFile + ";");
+                stringBuilder.Append("mgr.CanOpenCloseFile=" + (parent.CanOpenCloseFile ? "true" : "false") + ";");
+                stringBuilder.Append("mgr.CanPrintFile=" + (parent.CanPrintFile ? "true" : "false") + ";");
+                stringBuilder.Append("mgr.CanSignFile=" + (parent.CanSignFile ? "true" : "false") + ";");
                 // The digital-sign flag is written as lowercase JavaScript literals, and it always
                 // follows CanSignFile.
                 if (parent.CanSignFile)
