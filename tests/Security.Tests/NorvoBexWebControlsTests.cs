@@ -37,6 +37,8 @@ namespace Security.Tests
             string from = Path.GetDirectoryName(new Uri(typeof(NorvoBexWebControlsTests).Assembly.CodeBase).LocalPath);
             foreach (string dll in Directory.GetFiles(from, "*.dll"))
                 File.Copy(dll, Path.Combine(bin, Path.GetFileName(dll)));
+            // The seal service address in the ip:port form the PDF30 renderer's message asks for.
+            File.WriteAllText(Path.Combine(dir, "web.config"), "<configuration><appSettings><add key=\"SealServiceAddress\" value=\"127.0.0.1:98\" /></appSettings></configuration>");
             return Tuple.Create(dir, (PageHost)ApplicationHost.CreateApplicationHost(typeof(PageHost), "/", dir));
         });
 
@@ -77,6 +79,14 @@ namespace Security.Tests
             string html = Serve("Doc.aspx", "<ztb:EpDocShowCtl ID=\"doc1\" runat=\"server\" DocumentType=\"PDF\" ControlType=\"1\" Width=\"400\" Height=\"300\" />");
 
             Assert.Contains(Strings.Get(669840) + "PDF1" + Strings.Get(669858), html);
+        }
+
+        [Fact]
+        public void Pdf30ScriptPassesTheSealServiceAddress()
+        {
+            string html = Serve("Pdf30.aspx", "<% Response.Write(new Alvorio.ZTB.WebControls.EpDocShowCtl.PDF30().FunctionScript(new Alvorio.ZTB.WebControls.EpDocShowCtl { ID = \"doc1\" })); %>");
+
+            Assert.Contains("doc1.ServiceAddress = '127.0.0.1:98';", html);
         }
 
         [Fact]

@@ -32,29 +32,30 @@ namespace Alvorio.ZTB.WebControls
                 sb.Append("Alvorio.init.push(function(){");
                 sb.Append("setTimeout(function(){");
                 sb.Append("if (" + parent.RegisterKey + ".Cur != null){");
-                // Every toolbar line inserts the C# bool negated with '!'. Each switch follows one
+                // Every toolbar line inserts the right as a lowercase literal negated with '!'. Each switch follows one
                 // right, so a button group changes only together with its right.
-                sb.Append(ConstJsName.self + ".parent.py.chb_open.disabled=!" + parent.CanOpenCloseFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.chb_close.disabled=!" + parent.CanOpenCloseFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_open.disabled=!" + (parent.CanOpenCloseFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_close.disabled=!" + (parent.CanOpenCloseFile ? "true" : "false") + ";");
                 // Page sealing is always disabled in this variant, whatever rights the user holds.
                 sb.Append(ConstJsName.self + ".parent.py.chb_pagesign.disabled=true;");
 
-                sb.Append(ConstJsName.self + ".parent.py.chb_print.disabled=!" + parent.CanPrintFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_print.disabled=!" + (parent.CanPrintFile ? "true" : "false") + ";");
 
-                sb.Append(ConstJsName.self + ".parent.py.chb_sign.disabled=!" + parent.CanSignFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.btn_tag.disabled=!" + parent.CanSignFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.btn_nexttag.disabled=!" + parent.CanSignFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_sign.disabled=!" + (parent.CanSignFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.btn_tag.disabled=!" + (parent.CanSignFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.btn_nexttag.disabled=!" + (parent.CanSignFile ? "true" : "false") + ";");
                 // Delete and substitute belong to hand sealing, not to ordinary sealing.
-                sb.Append(ConstJsName.self + ".parent.py.chb_delete.disabled=!" + parent.CanHandSignFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.chb_instead.disabled=!" + parent.CanHandSignFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_delete.disabled=!" + (parent.CanHandSignFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_instead.disabled=!" + (parent.CanHandSignFile ? "true" : "false") + ";");
 
                 // Saving, save-as, the second print button and page delete and rotate all hang on
                 // the remark right.
-                sb.Append(ConstJsName.self + ".parent.py.SaveDoc.disabled=!" + parent.CanRemarkFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.SaveDocAs.disabled=!" + parent.CanRemarkFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.chb_print1.disabled=!" + parent.CanRemarkFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.DeleteCurPage.disabled=!" + parent.CanRemarkFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.RotateCurPage.disabled=!" + parent.CanRemarkFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.SaveDoc.disabled=!" + (parent.CanRemarkFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.SaveDocAs.disabled=!" + (parent.CanRemarkFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_print1.disabled=!" + (parent.CanRemarkFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.DeleteCurPage.disabled=!" + (parent.CanRemarkFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.RotateCurPage.disabled=!" + (parent.CanRemarkFile ? "true" : "false") + ";");
+                sb.Append("}});});");
                 // Angle brackets in the finished script become HTML entities, so the caller has to
                 // embed this text where entities are decoded. Neither replacement produces the
                 // other character, so their order does not change the result.
@@ -136,14 +137,14 @@ namespace Alvorio.ZTB.WebControls
             public string InitScript(EpDocShowCtl parent)
             {
                 StringBuilder sb = new StringBuilder();
-                sb.Append(ConstJsName.self + ".parent.py.chb_open.disabled=!" + parent.CanOpenCloseFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.chb_close.disabled=!" + parent.CanOpenCloseFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_open.disabled=!" + (parent.CanOpenCloseFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_close.disabled=!" + (parent.CanOpenCloseFile ? "true" : "false") + ";");
                 // Here saving follows the open/close right rather than the remark right.
-                sb.Append(ConstJsName.self + ".parent.py.SaveDoc.disabled=!" + parent.CanOpenCloseFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.SaveDoc.disabled=!" + (parent.CanOpenCloseFile ? "true" : "false") + ";");
 
-                sb.Append(ConstJsName.self + ".parent.py.chb_print.disabled=!" + parent.CanPrintFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_print.disabled=!" + (parent.CanPrintFile ? "true" : "false") + ";");
 
-                sb.Append(ConstJsName.self + ".parent.py.chb_sign.disabled=!" + parent.CanSignFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_sign.disabled=!" + (parent.CanSignFile ? "true" : "false") + ";");
                 // Page sealing is always disabled.
                 sb.Append(ConstJsName.self + ".parent.py.chb_pagesign.disabled=true;");
 
@@ -218,15 +219,15 @@ namespace Alvorio.ZTB.WebControls
             public string InitScript(EpDocShowCtl parent)
             {
                 StringBuilder sb = new StringBuilder();
-                sb.Append(ConstJsName.self + ".parent.py.chb_open.disabled=!" + parent.CanOpenCloseFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.chb_close.disabled=!" + parent.CanOpenCloseFile + ";");
-                sb.Append(ConstJsName.self + ".parent.py.SaveDoc.disabled=!" + parent.CanOpenCloseFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_open.disabled=!" + (parent.CanOpenCloseFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_close.disabled=!" + (parent.CanOpenCloseFile ? "true" : "false") + ";");
+                sb.Append(ConstJsName.self + ".parent.py.SaveDoc.disabled=!" + (parent.CanOpenCloseFile ? "true" : "false") + ";");
 
-                sb.Append(ConstJsName.self + ".parent.py.chb_print.disabled=!" + parent.CanPrintFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_print.disabled=!" + (parent.CanPrintFile ? "true" : "false") + ";");
                 // Page sealing is always disabled.
                 sb.Append(ConstJsName.self + ".parent.py.chb_pagesign.disabled=true;");
 
-                sb.Append(ConstJsName.self + ".parent.py.chb_sign.disabled=!" + parent.CanSignFile + ";");
+                sb.Append(ConstJsName.self + ".parent.py.chb_sign.disabled=!" + (parent.CanSignFile ? "true" : "false") + ";");
 
                 // Angle brackets become HTML entities here, as in the other variants that switch
                 // the toolbar through the parent's py object.
@@ -259,7 +260,7 @@ namespace Alvorio.ZTB.WebControls
                     throw new Exception("未配置电子印章服务器，请在web.config中ConfigurationManager里面添加节点<add key=\"SealServiceAddress\" value=\"印章服务器ip:端口\"/>。格式：192.168.1.1:98");
 
                 StringBuilder sbJSCfd = new System.Text.StringBuilder();
-                sbJSCfd.AppendLine(parent.ID + ".ServiceAddress = '" + sVersions.Split(';')[0] + ":" + sVersions.Split(';')[1] + "';");
+                sbJSCfd.AppendLine(parent.ID + ".ServiceAddress = '" + sVersions.Split(';')[0] + (sVersions.Contains(";") ? ":" + sVersions.Split(';')[1] : "") + "';");
                 sbJSCfd.AppendLine(parent.ID + ".PDFShowType = " + Convert.ToString((int)parent.PDFShowType) + ";");
                 sbJSCfd.AppendLine(parent.ID + ".CanOpenCloseFile = " + (parent.CanOpenCloseFile ? "true" : "false") + ";");
                 sbJSCfd.AppendLine(parent.ID + ".CanPrintFile = " + (parent.CanPrintFile ? "true" : "false") + ";");
