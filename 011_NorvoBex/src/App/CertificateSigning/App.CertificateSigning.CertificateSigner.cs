@@ -112,11 +112,15 @@ namespace App.CertificateSigning
         {
             if (axJITDSign1.SetCert(Params.CertSource, "", "", "", "", "") == 0)
             {
-                // Returns the text after the first "OU=". For "CN=A, OU=Sales, O=B" the result is
-                // "Sales, O=B", so everything that follows the unit is kept. When "OU=" is absent,
-                // IndexOf gives -1 and Substring(2) drops the first two characters. The info
-                // string is fetched twice.
-                return this.axJITDSign1.GetCertInfo(Params.CertSource, 0, "").Substring(this.axJITDSign1.GetCertInfo(Params.CertSource, 0, "").IndexOf("OU=") + 3);
+                // Returns the text after the first "OU=" up to the next comma. For
+                // "CN=A, OU=Sales, O=B" the result is "Sales". When "OU=" is absent, "" is returned.
+                string info = this.axJITDSign1.GetCertInfo(Params.CertSource, 0, "");
+                int start = info.IndexOf("OU=");
+                if (start < 0)
+                    return "";
+                start += 3;
+                int end = info.IndexOf(',', start);
+                return (end < 0 ? info.Substring(start) : info.Substring(start, end - start)).Trim();
             }
             else
                 return "";
@@ -203,9 +207,8 @@ namespace App.CertificateSigning
             if (File.Exists(publicKey))
             {
                 WriteWebLog("FILE");
-                // The header is removed only when followed by CRLF, so a file with LF line endings
-                // keeps its header.
-                string str = File.ReadAllText(publicKey).Replace("-----BEGIN CERTIFICATE-----\r\n", "").Replace("-----END CERTIFICATE-----", "");
+                // The header is removed together with its CRLF or LF line ending.
+                string str = File.ReadAllText(publicKey).Replace("-----BEGIN CERTIFICATE-----\r\n", "").Replace("-----BEGIN CERTIFICATE-----\n", "").Replace("-----END CERTIFICATE-----", "");
                 if (axJITSecurityTool1.encEnvelop(str, data) == 0)
                 {
                     return axJITSecurityTool1.getconten();
