@@ -105,6 +105,7 @@ namespace App.Certificates
             catch (Exception)
             {
                 MessageBox.Show(StringTable.StringTable.Get(639996));
+                return null;
             }
             obj_Certs = netOnex.GetType().InvokeMember(StringTable.StringTable.Get(640050), System.Reflection.BindingFlags.GetProperty, null, netOnex, null);
 
@@ -131,6 +132,10 @@ namespace App.Certificates
             if (signCertHash == null)
             {
                 signCertHash = InitializeDevice();
+                if (signCertHash == null)
+                {
+                    return null;
+                }
             }
             object obj_Found;
             object obj_DevInfo;
@@ -275,7 +280,7 @@ namespace App.Certificates
         {
             try
             {
-                signedData.GetType().InvokeMember(StringTable.StringTable.Get(221988), System.Reflection.BindingFlags.SetProperty, null, signedData, new object[] { data.GetHashCode() });
+                signedData.GetType().InvokeMember(StringTable.StringTable.Get(221988), System.Reflection.BindingFlags.SetProperty, null, signedData, new object[] { data });
 
                 if (signCertificate == null)
                 {
@@ -408,6 +413,10 @@ namespace App.Certificates
                     CAPICOM.ICertificate2 certificate = null;
 
                     certificate = this.SelectCertificate(CAPICOM.CAPICOM_KEY_USAGE.CAPICOM_DATA_ENCIPHERMENT_KEY_USAGE);
+                    if (certificate == null)
+                    {
+                        return "";
+                    }
                     return this.EncryptEnvelope(plainText, certificate);
                 }
                 else
@@ -466,7 +475,7 @@ namespace App.Certificates
             {
                 CAPICOM.StoreClass store = new CAPICOM.StoreClass();
                 store.Open(CAPICOM.CAPICOM_STORE_LOCATION.CAPICOM_CURRENT_USER_STORE, StringTable.StringTable.Get(222272), CAPICOM.CAPICOM_STORE_OPEN_MODE.CAPICOM_STORE_OPEN_READ_ONLY);
-                certificates = (CAPICOM.ICertificates2)((CAPICOM.ICertificates2)((CAPICOM.ICertificates2)((CAPICOM.ICertificates2)store.Certificates).Find(CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_KEY_USAGE, keyUsage, true)).Find(CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_TIME_VALID, CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_SHA1_HASH, true)).Find(CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_ISSUER_NAME, StringTable.StringTable.Get(640078), true);
+                certificates = (CAPICOM.ICertificates2)((CAPICOM.ICertificates2)((CAPICOM.ICertificates2)((CAPICOM.ICertificates2)store.Certificates).Find(CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_KEY_USAGE, keyUsage, true)).Find(CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_TIME_VALID, DateTime.Now, true)).Find(CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_ISSUER_NAME, StringTable.StringTable.Get(640078), true);
                 certificates = certificates.Select(StringTable.StringTable.Get(640676), StringTable.StringTable.Get(640694), true);
                 certificate = (CAPICOM.ICertificate2)certificates[1];
             }
