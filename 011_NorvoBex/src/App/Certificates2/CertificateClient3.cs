@@ -99,7 +99,8 @@ namespace App.Certificates2
         {
             LoadCertificateEncryptInfo();
             string subject = certFields[1];
-            return subject.Substring(subject.LastIndexOf(StringTable.StringTable.AxCC7KspBA(141160)) + 3, subject.LastIndexOf(StringTable.StringTable.AxCC7KspBA(209450)) - 3);
+            int start = subject.LastIndexOf(StringTable.StringTable.AxCC7KspBA(141160)) + 3;
+            return subject.Substring(start, subject.LastIndexOf(StringTable.StringTable.AxCC7KspBA(209450)) - start);
         }
 
         public override string GetCertValidDate()
