@@ -314,7 +314,7 @@ namespace App.ProviderFramework
                 sb.AppendLine("catch(e){}");
                 // This and the next lines form a single script statement; any script error in it
                 // is caught by the catch on the closing line, so the rest of GetInfo still runs.
-                sb.AppendLine("try {$f('window:ca_name_json') = {");
+                sb.AppendLine("try {$f('window:ca_name_json').value = JSON.stringify({");
                 sb.AppendLine("\"serial_number\": userCert.GetCertSN(),");
                 sb.AppendLine("\"ca_name\": userCert.GetIssuerDN(),");
                 sb.AppendLine("\"subject\": userCert.GetSubjectDN(),");
@@ -330,7 +330,7 @@ namespace App.ProviderFramework
                 sb.AppendLine("\"locality\":  userCert.GetCertInfo(11),");
                 sb.AppendLine("\"state\":  userCert.GetCertInfo(10),");
                 sb.AppendLine("\"country\":  userCert.GetCertInfo(12)") ;
-                sb.AppendLine("}})).toString() ;toCaType(XZ.barba.util.extras.cert_info.toString());}catch(e){}");
+                sb.AppendLine("}).toString() ;toCaType(XZ.barba.util.extras.cert_info.toString());}catch(e){}");
                 sb.AppendLine("if (ReadType == 1) {");
                 sb.AppendLine("$f('window:l_certsn').value = ''; $f('window:l_certsn').value = userCert.GetCertSN().toString().replace(/([a-f0-9A-F]{2})(?!$)/g, '$1:').toUpperCase();");
                 sb.AppendLine("$f('window:l_unitname').value = ''; $f('window:l_unitname').value = userCert.GetIssuerDN().toString();");
@@ -338,7 +338,7 @@ namespace App.ProviderFramework
                 sb.AppendLine("}");
                 sb.AppendLine("}");
                 sb.AppendLine("function svssignf(){");
-                sb.AppendLine("if (XZ.barba.util.extras.cert_info == ''){ FireEvent($f('window:btn_signature'), 'click')return;}");
+                sb.AppendLine("if (XZ.barba.util.extras.cert_info == ''){ FireEvent($f('window:btn_signature'), 'click');return;}");
                 sb.AppendLine("var responseText = $f('window:CA_XS_AJAX_' + XZ.barba.uid).value;");
                 sb.AppendLine("var mycert = $f('window:clientobj');");
                 sb.AppendLine("barba.debug(responseText);");
@@ -360,7 +360,7 @@ namespace App.ProviderFramework
                 // and its return value is not seen by the caller.
                 sb.AppendLine("}, 5);}");
                 sb.AppendLine("function toCaType(caDN) {");
-                sb.AppendLine("str = uUnicode.base64_decode(caname);");
+                sb.AppendLine("str = uUnicode.base64_decode(caDN);");
                 sb.AppendLine("ca_js = JSON.parse(str);");
                 sb.AppendLine("var tm = ca_js.issuer + ';' + ca_js.validtime + ';' + ca_js.serial_number;");
                 sb.AppendLine("$f('window:certsn').value = tm;");
