@@ -125,9 +125,9 @@ namespace App.Security
             string CertUnitName = zsList[1];
 
             if (CertUnitName.ToUpper().IndexOf(StringTable.AxCC7KspBA(209430)) > 0)
-                return CertUnitName.Substring(CertUnitName.LastIndexOf(StringTable.AxCC7KspBA(141160)) + 3, CertUnitName.LastIndexOf(StringTable.AxCC7KspBA(209438)) - 3);
+                return CertUnitName.Substring(CertUnitName.LastIndexOf(StringTable.AxCC7KspBA(141160)) + 3, CertUnitName.LastIndexOf(StringTable.AxCC7KspBA(209438)) - CertUnitName.LastIndexOf(StringTable.AxCC7KspBA(141160)) - 3);
             else
-                return CertUnitName.Substring(CertUnitName.LastIndexOf(StringTable.AxCC7KspBA(141160)) + 3, CertUnitName.LastIndexOf(StringTable.AxCC7KspBA(209450)) - 3);
+                return CertUnitName.Substring(CertUnitName.LastIndexOf(StringTable.AxCC7KspBA(141160)) + 3, CertUnitName.LastIndexOf(StringTable.AxCC7KspBA(209450)) - CertUnitName.LastIndexOf(StringTable.AxCC7KspBA(141160)) - 3);
         }
 
         /// <summary>
