@@ -149,9 +149,9 @@ namespace CertEnrollment
                 // Only the signature and check_cer are passed. The other parameters do not affect
                 // the result.
                 object ret = m_Ca.GetType().InvokeMember(StringTable.StringTable.Get(416024), System.Reflection.BindingFlags.InvokeMethod, null, m_Ca, new object[] { p_Dig_str, check_cer, 1 });
-                // Only an explicit false counts as failure. A null return falls through to the
-                // success string.
-                if (ret != null && !Convert.ToBoolean(ret)) return StringTable.StringTable.Get(4034);
+                // Only an explicit true counts as success. A null return is reported as a
+                // failure.
+                if (ret == null || !Convert.ToBoolean(ret)) return StringTable.StringTable.Get(4034);
                 return StringTable.StringTable.Get(3930);
             }
             catch
