@@ -86,5 +86,28 @@ namespace Security.Tests
                 configSystem.SetValue(null, appConfig);
             }
         }
+
+        [Fact]
+        public void CustomLayoutScriptsOfTypes27And79AreWellFormedAndFillThePanelsInTheCallback()
+        {
+            string[] scripts = new string[2];
+            int[] types = { 27, 79 };
+            for (int i = 0; i < types.Length; i++)
+            {
+                CABase ca = AlvoRioCA.GetCAInstance(types[i]);
+                ca.UseCustomLayOut = true;
+                string script = scripts[i] = ca.EpClientJS().ToString();
+                foreach (string line in script.Split('\n'))
+                    Assert.True(line.Split('\'').Length % 2 == 1 && line.Split('"').Length % 2 == 1, types[i] + ": " + line);
+                Assert.Equal(script.Split('(').Length, script.Split(')').Length);
+                Assert.Equal(script.Split('{').Length, script.Split('}').Length);
+            }
+            Assert.Contains("FireEvent($f('window:btn_signature'), 'click');return;", scripts[0]);
+            Assert.Contains("str = uUnicode.base64_decode(caDN);", scripts[0]);
+            int panels = scripts[1].IndexOf("$(\"#beforepage\").html(BeforPageV3Show);");
+            int layoutCallback = scripts[1].IndexOf("BeforPageV3Show = decodeURIComponent(data.BeforPageV3Show)");
+            int control = scripts[1].IndexOf("if($(\"#CA\").length==0){");
+            Assert.True(layoutCallback < panels && panels < control);
+        }
     }
 }

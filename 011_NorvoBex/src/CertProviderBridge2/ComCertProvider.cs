@@ -386,7 +386,7 @@ namespace CertProviderBridge2
 			if (UseCustomLayOut)
 			{
 				sb.AppendLine("$.ajax({");
-				sb.AppendLine("url: GetCustomLayOutUrl,hebcaflag');//返回结果为true或false的链接,用于告知SZ控件是否启用样式自定义功能");
+				sb.AppendLine("url: GetCustomLayOutUrl('hebcaflag'),//返回结果为true或false的链接,用于告知SZ控件是否启用样式自定义功能");
 				sb.AppendLine("type : 'POST',");
 				sb.AppendLine("dataType: \"JSONP\",");
 				sb.AppendLine("jsonp: 'callback',");
@@ -416,6 +416,9 @@ namespace CertProviderBridge2
 				sb.AppendLine("BeforePageChange = decodeURIComponent(data.BeforePageChange) || \"\";");
 				sb.AppendLine("BeforPageShow = decodeURIComponent(data.BeforPageShow) || \"\";");
 				sb.AppendLine("BeforPageV3Show = decodeURIComponent(data.BeforPageV3Show) || \"\";");
+				sb.AppendLine("$(\"#beforepage\").html(BeforPageV3Show);");
+				sb.AppendLine("$(\"#revealHerf\").html(RevealPanel);");
+				sb.AppendLine("$(\"body\").append(PageMonitor);");
 				sb.AppendLine("}");
 				sb.AppendLine("});");
 				sb.AppendLine("}");
@@ -424,9 +427,6 @@ namespace CertProviderBridge2
 				sb.AppendLine("if($(\"#CA\").length==0){");
 				sb.AppendLine("$('body').append(\"<OBJECT id=\\\"CA\\\" classid=\\\"clsid:00A89FE0-6F8D-4E37-86DD-B51D08A5F949\\\"></OBJECT>\");");
 				sb.AppendLine("}");
-				sb.AppendLine("$(\"#beforepage\").html(BeforPageV3Show);");
-				sb.AppendLine("$(\"#revealHerf\").html(RevealPanel);");
-				sb.AppendLine("$(\"body\").append(PageMonitor);");
 			}
 			else
 			{
