@@ -57,6 +57,8 @@ namespace CertSigning
                 // index 0 would throw.
                 if (count == 0)
                     return 0;
+                signCertificates.Clear();
+                encryptCertificates.Clear();
                 for (int index = 0; index < count; index++)
                 {
                     object certificate = certificates[index];
