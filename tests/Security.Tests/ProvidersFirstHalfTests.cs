@@ -48,6 +48,7 @@ namespace Security.Tests
             new object[] { 79, "hdnSortOrder", "clsid:00A89FE0-6F8D-4E37-86DD-B51D08A5F949", "GetCustomLayOut?ctrl=SZKeyCtrl", null },
             new object[] { 84, "clsid:F3A574DB-E7CB-47B5-8317-86CA1064ABC3", "clsid:6F41AE71-E08C-41D3-8A8B-1F1AD2EBE8CD", null, null },
             new object[] { 96, "onclick=\"Login()\"", "clsid:33ca94d9-b8b7-4560-8f48-811cf240c3ec", "AlvorioJsObj.LoadDS(\"ds.pfx\")", null },
+            new object[] { 108, "EpUFESOACert.InitX(frmMain, true);", "var sBundleTimeStamp = '/vdojs?ver=", null, "height=\"80\"><param name=\"FqName\"" },
         };
 
         [Fact]

@@ -127,6 +127,7 @@ namespace CertificateBridge
         /// </summary>
         public override void CAClose() //退出CA
         {
+            userPin = "";
             signCert = null;
             encryptCert = null;
             base64 = null;
@@ -198,7 +199,7 @@ namespace CertificateBridge
         /// <returns></returns>
         public override string GetCertDN(string p)
         {
-            return signCert.Issuer;
+            return signCert.Subject;
         }
 
         /// <summary>
@@ -246,9 +247,9 @@ namespace CertificateBridge
             try
             {
                 CertificateCollectionXClass m = new CertificateCollectionXClass();
-                signCert = m.CreateCertificateBase64(cert);
+                CertificateX verifyCert = m.CreateCertificateBase64(cert);
                 base64 = new Base64XClass();
-                if (signCert.PKCS1Verify(scert, base64.EncodeString(p)) == 0)
+                if (verifyCert.PKCS1Verify(scert, base64.EncodeString(p)) == 0)
                 {
                     return "1";
                 }
@@ -407,6 +408,7 @@ namespace CertificateBridge
             {
                 eh.AppendLine(@"
 <script type=""text/javascript"" >
+    var sBundleTimeStamp = '" + sBundleTimeStamp + @"';
     var HOffset = {
         Item: null,
         ParentFrame: null,
@@ -531,6 +533,7 @@ parent.window.name != 'AlvorioMainFrame' ? HOffset =parent.window : HOffset =win
             {
                 eh.AppendLine(@"
 <script type=""text/javascript"" >
+    var sBundleTimeStamp = '" + sBundleTimeStamp + @"';
     var HOffset = {
         Item: null,
         ParentWin: null,
@@ -648,20 +651,20 @@ parent.window.name != 'AlvorioMainFrame' ? HOffset =parent.window : HOffset =win
 </script>");
 
                 eh.AppendLine(@"<script type=""text/javascript""> //var VdoAxd; var item;");
-                eh.AppendLine(@"        $(""#VdoAxd"").append('    <OBJECT id=""VdoAxd"" name=""VdoAxd"" ");
-                eh.AppendLine(@"    codebase=""http://10.2.3.68/webservice/VdoCtrlX_US.CAB""");
-                eh.AppendLine(@"classid=""clsid:1041C9B8-CCC4-47C9-BAC0-74234A2FB0A3""  width=""500"" height=""80"">");
-                eh.AppendLine(@"<param name=""FqName"" value=""logo,bg"" />");
-                eh.AppendLine(@"     <param name=""imageFq"" value=""/provinceUserControl/images/custom/logodzbsdt.png,"
+                eh.Append(@"        $(""#VdoAxd"").append('    <OBJECT id=""VdoAxd"" name=""VdoAxd"" ");
+                eh.Append(@"    codebase=""http://10.2.3.68/webservice/VdoCtrlX_US.CAB""");
+                eh.Append(@"classid=""clsid:1041C9B8-CCC4-47C9-BAC0-74234A2FB0A3""  width=""500"" height=""80"">");
+                eh.Append(@"<param name=""FqName"" value=""logo,bg"" />");
+                eh.Append(@"     <param name=""imageFq"" value=""/provinceUserControl/images/custom/logodzbsdt.png,"
                     + sBundleTimeStamp + @"/provinceUserControl/images/custom/bg.png"">");
-                eh.AppendLine(@"        <param name=""logo"" value=""/provinceUserControl/images/custom/logodzbsdt.png"">");
-                eh.AppendLine(@"        <param name=""logotxt"" value=""统一身份认证平台"">");
-                eh.AppendLine(@"        <param name=""caption"" value=""请插入数字证书"">");
-                eh.AppendLine(@"        <param name=""subcaption"" value=""请插入USB硬件数字证书"">");
-                eh.AppendLine(@"        <param name=""logotext1"" value=""统一身份认证平台"">");
-                eh.AppendLine(@"        <param name=""logotextex"" value=""技术支持：示例科技""> ");
+                eh.Append(@"        <param name=""logo"" value=""/provinceUserControl/images/custom/logodzbsdt.png"">");
+                eh.Append(@"        <param name=""logotxt"" value=""统一身份认证平台"">");
+                eh.Append(@"        <param name=""caption"" value=""请插入数字证书"">");
+                eh.Append(@"        <param name=""subcaption"" value=""请插入USB硬件数字证书"">");
+                eh.Append(@"        <param name=""logotext1"" value=""统一身份认证平台"">");
+                eh.Append(@"        <param name=""logotextex"" value=""技术支持：示例科技""> ");
                 eh.AppendLine(@"       <param name=""labeltext"" value=""请选择要签名的设备：""> '); ");
-                eh.AppendLine(@"      $(""#VdoAxd"").append(' <param name=""xmlfile"" value=""http://203.0.113.10/provinceUserControl/vdo/vdoaxdlist.xml""> ");
+                eh.Append(@"      $(""#VdoAxd"").append(' <param name=""xmlfile"" value=""http://203.0.113.10/provinceUserControl/vdo/vdoaxdlist.xml""> ");
                 eh.AppendLine(@"     <param name=""cancel"" value=""取消"">'); ");
                 eh.AppendLine(@"    $(""#VdoAxd"").append(' </OBJECT>'); ");
                 eh.AppendLine("</script>");
