@@ -337,9 +337,8 @@ namespace CertificateBridge10
         public override string GetCertDN(string s)
         {
             EnsureSingleCertificate();
-            // Returns the first configured device name. It does not depend on the s parameter or
-            // the selected certificate.
-            return DeviceNames[0].ToString();
+            // Returns the subject of the selected certificate. It does not depend on the s parameter.
+            return signcert[0].GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(459948), System.Reflection.BindingFlags.GetProperty, null, signcert[0], new object[] { }).ToString();
         }
 
         //得到证书Base64编码
@@ -517,8 +516,7 @@ namespace CertificateBridge10
 
         public CertificateProvider3()
         {
-            // GetCertArray walks this whole list on every certificate lookup, and GetCertDN
-            // returns its first entry.
+            // GetCertArray walks this whole list on every certificate lookup.
             DeviceNames = new string[]{StringTable.StringTable.AxCC7KspBA(608002),
 StringTable.StringTable.AxCC7KspBA(608212),
 StringTable.StringTable.AxCC7KspBA(608420),
