@@ -58,6 +58,11 @@ namespace CertificateBridge13
                     certificateSelected = Convert.ToBoolean(NetONEX.GetType().InvokeMember("SelectCertificate", System.Reflection.BindingFlags.InvokeMethod, null, NetONEX, new Object[] { "", "", "" }));
                 }
 
+                if (certificateSelected == false)
+                {
+                    return 0;
+                }
+
                 if (String.IsNullOrEmpty(signCert))
                 {
                     signCert = NetONEX.GetType().InvokeMember("GetSignCert", System.Reflection.BindingFlags.InvokeMethod, null, NetONEX, new Object[] { "", "", "" }).ToString();
@@ -183,7 +188,7 @@ namespace CertificateBridge13
 
                 signCert = NetONEX.GetType().InvokeMember("GetSignCert", System.Reflection.BindingFlags.InvokeMethod, null, NetONEX, new Object[] { "", "", "" }).ToString();
 
-                Object result = NetONEX.GetType().InvokeMember("PKCS7EnvelopData", System.Reflection.BindingFlags.InvokeMethod, null, NetONEX, new Object[] { dnContext, "32" });
+                Object result = NetONEX.GetType().InvokeMember("PKCS7EnvelopData", System.Reflection.BindingFlags.InvokeMethod, null, NetONEX, new Object[] { signCert, "SHA1", dnContext, "32" });
                 return result.ToString();
             }
         }
