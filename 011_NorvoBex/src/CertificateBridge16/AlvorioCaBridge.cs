@@ -359,15 +359,15 @@ namespace CertificateBridge16
         {
             //判断控件版本，
             string strVer = FileVersionInfo.GetVersionInfo(Application.StartupPath + "\\svsDotNetClient.dll").FileVersion;
-            // The component version is rewritten into the same comma-separated form as the
+            // The component version is rewritten into the same dotted form as the
             // threshold before comparing. Components older than 8.0.0.5085 get the ten-argument
             // native call. Newer ones get the twelve-argument call.
-            if (new Version(strVer.Replace(".", ",")) < new Version("8,0,0,5085"))
+            if (new Version(strVer.Replace(",", ".").Replace(" ", "")) < new Version("8.0.0.5085"))
             {
                 AppendLog("当前加载控件版本名：");
                 // Binds the same native entry point with the shorter ten-argument signature. p10
                 // and p11 are not passed on this path.
-                return AlvorioCaBridge.LastTbFileNative.EpCreateLastTBFile(p0, p1, p2, p3, p4, p5, p6, p7, p8, p9).ToString();
+                return Marshal.PtrToStringAnsi(AlvorioCaBridge.LastTbFileNative.EpCreateLastTBFile(p0, p1, p2, p3, p4, p5, p6, p7, p8, p9));
             }
             else
             {
@@ -375,7 +375,7 @@ namespace CertificateBridge16
                 // An empty string is inserted as the eleventh native argument and the caller's p10
                 // moves to the twelfth, so the native argument order differs from this method's
                 // parameter order.
-                return EpCreateLastTBFile(p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, "", p10).ToString();
+                return Marshal.PtrToStringAnsi(EpCreateLastTBFile(p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, "", p10));
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -385,18 +385,18 @@ namespace CertificateBridge16
             string strVer = FileVersionInfo.GetVersionInfo(Application.StartupPath + "\\svsDotNetClient.dll").FileVersion;
             // Same threshold as the other overload. This overload's own parameter order, with p1
             // as an int in second place, does not match the native order.
-            if (new Version(strVer.Replace(".", ",")) < new Version("8,0,0,5085"))
+            if (new Version(strVer.Replace(",", ".").Replace(" ", "")) < new Version("8.0.0.5085"))
             {
                 AppendLog("当前加载控件版本名：");
                 // p1 is not forwarded. p0 followed by p2 through p10 fill the ten native slots.
-                return AlvorioCaBridge.LastTbFileNativeAlt.EpCreateLastTBFile(p0, p2, p3, p4, p5, p6, p7, p8, p9, p10).ToString();
+                return Marshal.PtrToStringAnsi(AlvorioCaBridge.LastTbFileNativeAlt.EpCreateLastTBFile(p0, p2, p3, p4, p5, p6, p7, p8, p9, p10));
             }
             else
             {
                 AppendLog("当前加载控件版本名：");
                 // p1 is skipped here as well. The empty string takes the eleventh native slot and
                 // p11 the twelfth.
-                return EpCreateLastTBFile(p0, p2, p3, p4, p5, p6, p7, p8, p9, p10, "", p11).ToString();
+                return Marshal.PtrToStringAnsi(EpCreateLastTBFile(p0, p2, p3, p4, p5, p6, p7, p8, p9, p10, "", p11));
             }
         }
 
@@ -409,7 +409,7 @@ namespace CertificateBridge16
             // The threshold here is 8.0.0.5109, higher than for the plain bid file. Below it no
             // native call is made and the result is an empty string, so callers must treat empty
             // as "not produced".
-            if (new Version(strVer.Replace(".", ",")) < new Version("8,0,0,5109"))
+            if (new Version(strVer.Replace(",", ".").Replace(" ", "")) < new Version("8.0.0.5109"))
             {
                 AppendLog("当前加载控件版本名：");
                 return "";
@@ -419,7 +419,7 @@ namespace CertificateBridge16
                 AppendLog("当前加载控件版本名：");
                 // The empty string sits between P9 and P10. P11 is not forwarded, and the
                 // lower-case p12 takes the last slot.
-                return EpCreateLastTBFileMore(P0, P1, P2, P3, P4, P5, P6, P7, P8, P9, "", P10, p12).ToString();
+                return Marshal.PtrToStringAnsi(EpCreateLastTBFileMore(P0, P1, P2, P3, P4, P5, P6, P7, P8, P9, "", P10, p12));
             }
         }
 
@@ -561,13 +561,13 @@ namespace CertificateBridge16
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string GetCurrentMachineKey()
         {
-            // This opens the key with write access, so it can fail where the user lacks that
-            // right. When the key is missing, the fingerprint is empty rather than partial.
-            RegistryKey root = Registry.ClassesRoot.OpenSubKey("\\System\\Setup", true);
+            // This opens the key for reading only. When the key is missing, the fingerprint is
+            // empty rather than partial.
+            RegistryKey root = Registry.ClassesRoot.OpenSubKey("\\System\\Setup", false);
 
             if (null != root)
             {
-                RegistryKey sourcePath = root.OpenSubKey("SourcePath", true);
+                RegistryKey sourcePath = root.OpenSubKey("SourcePath", false);
                 object path = null;
                 if (null != sourcePath)
                     path = sourcePath.GetValue("default");
