@@ -612,15 +612,15 @@ using FileSealing;
         {
             string strPath = "";
             if (HttpContext.Current != null)//判断是否是web方式
-                strPath = HttpContext.Current.Server.MapPath("bin");
+                strPath = HttpContext.Current.Server.MapPath("~/bin");
             else
                 strPath = Application.StartupPath;
             System.Reflection.Assembly objAssembly;
 
             try
             {
-                // Assembly.LoadFile needs an absolute path; MapPath("bin") resolves against the
-                // current request's folder, so a page in a subfolder points at a different bin.
+                // Assembly.LoadFile needs an absolute path; MapPath("~/bin") resolves against the
+                // application root, so every page points at the same bin.
                 objAssembly = System.Reflection.Assembly.LoadFile(strPath + "\\NorvoBex.DLL");
             }
             catch
