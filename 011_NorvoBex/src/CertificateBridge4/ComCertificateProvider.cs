@@ -101,11 +101,10 @@ namespace CertificateBridge4
                     // "" after logging the exception.
                     int pos = info.IndexOf("东华测试CA:200");
                     string begin = info.Substring(0, pos);
-                    // Skips two characters past the start of "Client" and keeps the rest of the
-                    // prefix. For example, a prefix "xxClientABC" gives "ientABC", because only 2
-                    // is added, not the length of "Client". Keep this offset in step with what the
-                    // component actually returns.
-                    HIPSign = begin.Substring(begin.IndexOf("Client") + 2, begin.Length - begin.IndexOf("Client") - 2);
+                    // Skips past the whole word "Client" and keeps the rest of the prefix. For
+                    // example, a prefix "xxClientABC" gives "ABC". Keep this offset in step with
+                    // what the component actually returns.
+                    HIPSign = begin.Substring(begin.IndexOf("Client") + "Client".Length, begin.Length - begin.IndexOf("Client") - "Client".Length);
                 }
                 return HIPSign;
             }
