@@ -223,8 +223,8 @@ namespace CertificateBridge7 {
                 script.AppendLine("   }else{");
                 script.AppendLine("       alert(DeComject.GetLastError());");
                 script.AppendLine("   }");
-                // Concatenates the element objects, not their values, into the JSON text.
-                script.AppendLine("    var caBuyData =  \"{\\\"prodType\\\":\\\"0\\\",\\\"prodIdNo\\\":\\\"\"+document.getElementById(\'k214\')+\"\\\",\\\"caName\\\":\\\"\"+document.getElementById(\'k215\')+\"\\\",\\\"localGov\\\":\\\"0\\\",\\\"caBuyAmount\\\":\\\"1\\\"}\";");
+                // Concatenates the values of the element objects into the JSON text.
+                script.AppendLine("    var caBuyData =  \"{\\\"prodType\\\":\\\"0\\\",\\\"prodIdNo\\\":\\\"\"+document.getElementById(\'k214\').value+\"\\\",\\\"caName\\\":\\\"\"+document.getElementById(\'k215\').value+\"\\\",\\\"localGov\\\":\\\"0\\\",\\\"caBuyAmount\\\":\\\"1\\\"}\";");
                 script.AppendLine("	   var url = \"http://\"+document.location.host+\"/YZTOuterCallCAAction.do\";	");
                 script.AppendLine("	   $.ajax({");
                 script.AppendLine("		url: url,");
@@ -293,7 +293,7 @@ namespace CertificateBridge7 {
                 script.AppendLine("    }else{");
                 script.AppendLine("        alert(DeComject.GetLastError());");
                 script.AppendLine("    }");
-                script.AppendLine("    var caBuyData =  \"{\\\"prodType\\\":\\\"0\\\",\\\"prodIdNo\\\":\\\"\"+document.getElementById(\'k214\')+\"\\\",\\\"caName\\\":\\\"\"+document.getElementById(\'k215\')+\"\\\",\\\"localGov\\\":\\\"0\\\",\\\"caBuyAmount\\\":\\\"1\\\"}\";");
+                script.AppendLine("    var caBuyData =  \"{\\\"prodType\\\":\\\"0\\\",\\\"prodIdNo\\\":\\\"\"+document.getElementById(\'k214\').value+\"\\\",\\\"caName\\\":\\\"\"+document.getElementById(\'k215\').value+\"\\\",\\\"localGov\\\":\\\"0\\\",\\\"caBuyAmount\\\":\\\"1\\\"}\";");
                 script.AppendLine("    var url = \"http://\"+document.location.host+\"/YZTOuterCallCAAction.do\";	");
                 script.AppendLine("    $.ajax({");
                 script.AppendLine("        url: url,");
