@@ -125,13 +125,17 @@ namespace CertificateBridge8
             try
             {
                 object _CertInfo = certControl.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(415876), BindingFlags.InvokeMethod, null, certControl, new object[] { });
-                // The verify call's return value is ignored. The call counts as a success unless
-                // it throws, so any exception of any kind produces the failure string below.
-                _CertInfo.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(416024), BindingFlags.InvokeMethod, null, _CertInfo, new object[] {
+                // The verify call counts as a success only when it returns a true result; a false
+                // result or any exception of any kind produces the failure string below.
+                object result = _CertInfo.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(416024), BindingFlags.InvokeMethod, null, _CertInfo, new object[] {
                     Data,
                     CertDN,
                     1
             });
+                if (!Convert.ToBoolean(result))
+                {
+                    return StringTable.StringTable.AxCC7KspBA(4034);
+                }
                 // Callers compare against this fixed string rather than a boolean. Verification
                 // reports its outcome only through which of the two strings comes back.
                 return StringTable.StringTable.AxCC7KspBA(3930);
