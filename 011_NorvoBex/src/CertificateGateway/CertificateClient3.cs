@@ -75,6 +75,7 @@ namespace CertificateGateway
                 // holding the previous certificate's text. Any exception from the control is
                 // swallowed here.
                 this.certInfo = "";
+                this.certFields = new string[0];
                 this.certControl.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(209348), BindingFlags.InvokeMethod, null, this.certControl, new object[]
                 {
                     text
@@ -160,10 +161,11 @@ namespace CertificateGateway
                 string text = this.certFields[1];
                 // Takes the text between two markers in the second field. The start is the last
                 // index of the first marker plus 3. The length is the last index of the second
-                // marker minus 3. For example, markers at 10 and 40 give Substring(13, 37). If a
+                // marker minus the start. For example, markers at 10 and 40 give Substring(13, 27). If a
                 // marker is missing or the length runs past the end, the exception is caught and
                 // "" is returned.
-                return text.Substring(text.LastIndexOf(StringTable.StringTable.AxCC7KspBA(141160)) + 3, text.LastIndexOf(StringTable.StringTable.AxCC7KspBA(300846)) - 3);
+                int start = text.LastIndexOf(StringTable.StringTable.AxCC7KspBA(141160)) + 3;
+                return text.Substring(start, text.LastIndexOf(StringTable.StringTable.AxCC7KspBA(300846)) - start);
             }
             catch (Exception)
             {
