@@ -260,7 +260,7 @@ namespace CertificateInterop
 			{
 				this.signedData.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(221988), System.Reflection.BindingFlags.SetProperty, null, this.signedData, new object[]
 				{
-					data.GetHashCode()
+					data
 				});
 				if (this.signingCertificate == null)
 				{
@@ -398,6 +398,10 @@ namespace CertificateInterop
 			{
 				CAPICOM.ICertificate2 encCert = null;
 				encCert = this.FindCertificateByKeyUsage(CAPICOM.CAPICOM_KEY_USAGE.CAPICOM_DATA_ENCIPHERMENT_KEY_USAGE);
+				if (encCert == null)
+				{
+					return "";
+				}
 				return this.EncryptWithCertificate(data, encCert);
 			}
 			System.Windows.Forms.MessageBox.Show(StringTable.StringTable.AxCC7KspBA(640568));
@@ -448,7 +452,7 @@ namespace CertificateInterop
 				storeClass.Open(CAPICOM.CAPICOM_STORE_LOCATION.CAPICOM_CURRENT_USER_STORE, StringTable.StringTable.AxCC7KspBA(222272), CAPICOM.CAPICOM_STORE_OPEN_MODE.CAPICOM_STORE_OPEN_READ_ONLY);
 				CAPICOM.ICertificates2 allCertificates = (CAPICOM.ICertificates2)storeClass.Certificates;
 				CAPICOM.ICertificates2 byKeyUsage = (CAPICOM.ICertificates2)allCertificates.Find(CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_KEY_USAGE, keyUsage, true);
-				CAPICOM.ICertificates2 timeValid = (CAPICOM.ICertificates2)byKeyUsage.Find(CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_TIME_VALID, CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_SHA1_HASH, true);
+				CAPICOM.ICertificates2 timeValid = (CAPICOM.ICertificates2)byKeyUsage.Find(CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_TIME_VALID, System.DateTime.Now, true);
 				iCertificates = ((CAPICOM.ICertificates2)timeValid.Find(CAPICOM.CAPICOM_CERTIFICATE_FIND_TYPE.CAPICOM_CERTIFICATE_FIND_ISSUER_NAME, StringTable.StringTable.AxCC7KspBA(640078), true)).Select(StringTable.StringTable.AxCC7KspBA(640676), StringTable.StringTable.AxCC7KspBA(640694), true);
 				result = (CAPICOM.ICertificate2)iCertificates[1];
 			}
