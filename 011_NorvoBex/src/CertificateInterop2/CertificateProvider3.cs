@@ -137,13 +137,16 @@ namespace CertificateInterop2
                     return false;
                 }
 
-                // Modal dialog. The PIN is read from passText after it closes, even if the user
-                // cancelled, so the check may run with whatever text the form holds.
+                // Modal dialog. The PIN is read from passText after it closes with OK; any other
+                // result ends the login without a check.
                 frmPassWord frmRe = new frmPassWord();
                
 
 
-                frmRe.ShowDialog();
+                if (frmRe.ShowDialog() != DialogResult.OK)
+                {
+                    return false;
+                }
                 string clientPassword = frmRe.passText;
                 Type type3 = manager.GetType();
                 Object[] objParas3 = new Object[] { 2, clientPassword };
@@ -171,7 +174,7 @@ namespace CertificateInterop2
         public override string GetCertSN()
         {
             // The return value is ignored, so a failed or cancelled login does not stop the
-            // certificate read. The same holds in the other getters and in the sign and encrypt
+            // certificate read. The same holds in the other getters and in the encrypt
             // methods.
             VerifyUserLogin(0);
             Type type1 = manager.GetType();
@@ -282,7 +285,10 @@ namespace CertificateInterop2
         /// 
         public override string SignData(string str_SrcData, short LogFlg)
         {
-            VerifyUserLogin(0);
+            if (!VerifyUserLogin(0))
+            {
+                return "";
+            }
 
             Type type1 = manager.GetType();
             Object[] objParas1 = new Object[] { StringTable.StringTable.AxCC7KspBA( 321616) , 7 };
