@@ -318,8 +318,24 @@ namespace CertificateInterop4
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string GetCertDN(string field)
         {
-            LoadValidCertificate();
-            return storeNames[0].ToString();
+            try
+            {
+                LoadValidCertificate();
+                string subject = certificates[0].GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(459948), BindingFlags.GetProperty, null, certificates[0], null).ToString();
+                if (string.IsNullOrEmpty(field))
+                    return subject;
+                foreach (string part in subject.Split(','))
+                {
+                    string item = part.Trim();
+                    if (item.StartsWith(field + "=", StringComparison.OrdinalIgnoreCase))
+                        return item.Substring(field.Length + 1);
+                }
+                return "";
+            }
+            catch (Exception ex)
+            {
+                return "";
+            }
         }
         /// <summary>
         /// 获取证书内容
