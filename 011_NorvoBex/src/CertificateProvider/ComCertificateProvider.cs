@@ -211,13 +211,24 @@ namespace CertificateProvider
 				deviceIndex,
 				devicePassword
 			});
-			badvPassCode = signComObject.GetType().InvokeMember("VerifySignedMessage", System.Reflection.BindingFlags.InvokeMethod, null, signComObject, new object[]
+			var opened = Convert.ToInt32(badvPassCode) == 0;
+			try
 			{
-				d,
-				e,
-				i,
-				o
-			});
+				badvPassCode = signComObject.GetType().InvokeMember("VerifySignedMessage", System.Reflection.BindingFlags.InvokeMethod, null, signComObject, new object[]
+				{
+					d,
+					e,
+					i,
+					o
+				});
+			}
+			finally
+			{
+				if (opened)
+				{
+					signComObject.GetType().InvokeMember("CloseDevice", System.Reflection.BindingFlags.InvokeMethod, null, signComObject, null);
+				}
+			}
 			return badvPassCode.ToString();
 		}
 
@@ -499,7 +510,15 @@ namespace CertificateProvider
             stringBuilder.AppendLine("function u1SzSuxvi(b,c,d,i)");
             stringBuilder.AppendLine("{");
             stringBuilder.AppendLine("    var vRet = MgdhejmJxJ.GetType().InvokeMember('OpenDevice',256,null,MgdhejmJxJ,[TIghtRIw3A,RlxhDUNwVn,aU2hYbMNr1]);");
-            stringBuilder.AppendLine("    vRet = MgdhejmJxJ.GetType().InvokeMember('VerifySignedMessage',256,null,MgdhejmJxJ,[b,c,d,i]);");
+            stringBuilder.AppendLine("    var opened = Convert.ToInt32(vRet)==0;");
+            stringBuilder.AppendLine("    try{");
+            stringBuilder.AppendLine("        vRet = MgdhejmJxJ.GetType().InvokeMember('VerifySignedMessage',256,null,MgdhejmJxJ,[b,c,d,i]);");
+            stringBuilder.AppendLine("    }finally{");
+            stringBuilder.AppendLine("        if(opened)");
+            stringBuilder.AppendLine("        {");
+            stringBuilder.AppendLine("            MgdhejmJxJ.GetType().InvokeMember('CloseDevice',256,null,MgdhejmJxJ,null);");
+            stringBuilder.AppendLine("        }");
+            stringBuilder.AppendLine("    }");
             stringBuilder.AppendLine("    return vRet.ToString();");
             stringBuilder.AppendLine("}");
             stringBuilder.AppendLine("function GetCertSN()");
@@ -591,8 +610,8 @@ namespace CertificateProvider
             // WriteWebLog.
             stringBuilder.AppendLine("       LogHelper.WritePayLog(\"文件存在\");");
             stringBuilder.AppendLine("       var randomKey = File.ReadAllText(point).replace(Environment.NewLine, \"\").replace(\"\\r\\n\",\"\");");
-            stringBuilder.AppendLine("       randomKey = randomKey.replace(\"/\", \"\");");
-            stringBuilder.AppendLine("       randomKey = randomKey.replace(\"%\", \"\");");
+            stringBuilder.AppendLine("       randomKey = randomKey.replace(/\\//g, \"\");");
+            stringBuilder.AppendLine("       randomKey = randomKey.replace(/%/g, \"\");");
 			stringBuilder.AppendLine("       var decryReturnValue = MgdhejmJxJ.GetType().InvokeMember('Encrypt2',256,null,MgdhejmJxJ,[data,randomKey]);");
             stringBuilder.AppendLine("       return decryReturnValue.ToString();");
             stringBuilder.AppendLine("  }else{");
