@@ -177,7 +177,7 @@ namespace CertificateSealing
         public override string SignData(string strMessage, short lHashAlg)
         {
             LoadSignCertificate();//获得客户端签名证书对象
-            if (password == "")
+            if (string.IsNullOrEmpty(password))
             {
                 frmPassWord pass = new frmPassWord();
 
@@ -187,7 +187,17 @@ namespace CertificateSealing
             }
 
             client.UserPIN = password;
-            return (string)client.PKCS1String(strMessage);
+            string signValue = null;
+            try
+            {
+                signValue = (string)client.PKCS1String(strMessage);
+            }
+            finally
+            {
+                if (string.IsNullOrEmpty(signValue))
+                    password = "";
+            }
+            return signValue;
         }
 
         /// <summary>
@@ -206,9 +216,9 @@ namespace CertificateSealing
             try
             {                
                 CertificateCollectionXClass certClass = new CertificateCollectionXClass();
-                client = certClass.CreateCertificateBase64(base64_UserCert);
+                CertificateX signer = certClass.CreateCertificateBase64(base64_UserCert);
                 base64 = new Base64XClass();
-                if (client.PKCS1Verify(strSignValue, base64.EncodeString(strMessage)) == 0)
+                if (signer.PKCS1Verify(strSignValue, base64.EncodeString(strMessage)) == 0)
                     return "验签成功";
                 return "验签失败";               
             }
@@ -295,8 +305,24 @@ namespace CertificateSealing
             certCollection.CryptoInterface = 3;
 
             int count = certCollection.Load();
-            server = certCollection.SelectCertificateDialog();
-            server.Quiet = 1;
+            if (count == 1)
+            {
+                server = certCollection.GetAt(0);
+            }
+            else
+            {
+                server = certCollection.SelectCertificateDialog();
+                server.Quiet = 1;
+            }
+            if (string.IsNullOrEmpty(password))
+            {
+                frmPassWord pass = new frmPassWord();
+
+                pass.ShowDialog();
+
+                password = pass.passText;
+            }
+            server.UserPIN = password;
             string getEnvelop = server.EnvOpen(Envelop);
             getEnvelop = base64.DecodeString(getEnvelop);
 
