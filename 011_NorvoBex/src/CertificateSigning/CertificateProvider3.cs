@@ -202,10 +202,10 @@ namespace CertificateSigning
                 // With no field name the full DN string is returned unchanged.
                 if (!string.IsNullOrEmpty(d))
                 {
-                    // A match at position 0 is ignored (vl > 0), so a DN that starts with the
-                    // requested field is returned whole rather than trimmed.
+                    // A match at any position, including 0, trims the DN to the requested
+                    // field.
                     int vl = s.IndexOf(d);
-                    if (vl > 0)
+                    if (vl >= 0)
                     {
                         // Drops everything up to and including the field name, then cuts at the
                         // next delimiter; a delimiter at position 0 or 1 is ignored and the rest
