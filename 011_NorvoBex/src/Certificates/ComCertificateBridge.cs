@@ -145,7 +145,7 @@ namespace Certificates
                 string text = "";
                 if (System.Web.HttpContext.Current != null)
                 {
-                    text = System.Web.HttpContext.Current.Server.MapPath("magic/bin/NETDS20.ini");
+                    text = System.Web.HttpContext.Current.Server.MapPath(".");
                 }
                 else
                 {
