@@ -32,14 +32,14 @@ namespace ClientScripts2
 
                 strJS.AppendLine("function EpClientObj()");
                 strJS.AppendLine("{");
-                // A jQuery object is never null, so the alert path cannot run, and m_strAction
-                // holds a jQuery wrapper rather than the raw element.
+                // A jQuery object is never null, so the alert path cannot run; m_strAction
+                // holds the raw element.
                 strJS.AppendLine("    if ($(\"#HebDrCOMWebCert1\")==null)");
                 strJS.AppendLine("    {");
                 strJS.AppendLine("        alert(\"签章控件对象没有初始化\");");
                 strJS.AppendLine("        return;");
                 strJS.AppendLine("    }");
-                strJS.AppendLine("    m_strAction=$(\"#HebDrCOMWebCert1\");");
+                strJS.AppendLine("    m_strAction=$(\"#HebDrCOMWebCert1\")[0];");
                 strJS.AppendLine("}");
 
                 strJS.AppendLine("");
@@ -50,10 +50,10 @@ namespace ClientScripts2
                                  return m_strResult;
                                     }");
                 strJS.AppendLine("");
-                // InitEnvironment does not call EpClientObj, so it fails unless another generated
-                // function has already set m_strAction.
+                // InitEnvironment calls EpClientObj so m_strAction is set before use.
                 strJS.AppendLine(@"function InitEnvironment()
                                     {
+                                    EpClientObj();
                                  m_strResult=m_strAction.FormInit(false);
                                         return  m_strResult;
                                     }");
@@ -133,7 +133,7 @@ namespace ClientScripts2
                 strJS.AppendLine("        alert(\"签章控件对象没有初始化\");");
                 strJS.AppendLine("        return;");
                 strJS.AppendLine("    }");
-                strJS.AppendLine("    m_strAction=$(\"#HebDrCOMWebCert1\");");
+                strJS.AppendLine("    m_strAction=$(\"#HebDrCOMWebCert1\")[0];");
                 strJS.AppendLine("}");
 
                 strJS.AppendLine("");
@@ -146,6 +146,7 @@ namespace ClientScripts2
                 strJS.AppendLine("");
                 strJS.AppendLine(@"function InitEnvironment()
                                     {
+                                    EpClientObj();
                                  m_strResult=m_strAction.FormInit(false);
                                         return  m_strResult;
                                     }");
