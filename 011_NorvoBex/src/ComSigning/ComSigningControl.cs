@@ -229,7 +229,7 @@ namespace ComSigning
             }
 
 			//获取颁发机构信息中CN的位置
-			int firstindex = CNName.IndexOf("CN");
+			int firstindex = CNName.IndexOf("CN=");
 
 			//获取颁发机构信息中CN开始到最后的一段字符串
 			string firstname = CNName.Substring(firstindex, CNName.Length - firstindex);
