@@ -186,8 +186,7 @@ namespace FileSealing
                 IntPtr hProv = IntPtr.Zero;
                 WriteWebLog("开始加密文件");
                 // Tries several context flag combinations in turn and finally a fallback provider
-                // type. If all of them fail, hProv stays zero and the following calls operate on a
-                // null handle.
+                // type. If all of them fail, hProv stays zero and the package is not written.
                 if (!CryptAcquireContext(ref hProv, null, null, PrimaryProviderType, 0u))
                 {
                     if (!CryptAcquireContext(ref hProv, null, null, PrimaryProviderType, AesProviderType))
@@ -200,6 +199,14 @@ namespace FileSealing
                             }
                         }
                     }
+                }
+                if (hProv == IntPtr.Zero)
+                {
+                    WriteWebLog("加密上下文获取失败");
+                    fs2.Close();
+                    fs22.Close();
+                    File.Delete(tempsignfile);
+                    return "生成文件失败";
                 }
                 WriteWebLog(StringTable.StringTable.GetString(1940));
 
@@ -216,6 +223,15 @@ namespace FileSealing
                 CryptHashData(hHash, bKey, (uint)bKey.Length, 0u);
                 CryptDeriveKey(hProv, KeyAlgorithmId, hHash, 0u, ref hKey);
                 CryptDestroyHash(hHash);
+                if (hKey == IntPtr.Zero)
+                {
+                    WriteWebLog("密钥派生失败");
+                    CryptReleaseContext(hProv, 0u);
+                    fs2.Close();
+                    fs22.Close();
+                    File.Delete(tempsignfile);
+                    return "生成文件失败";
+                }
 
                 // Only 768 bytes are read per pass; the 777-byte buffer leaves room for the
                 // padding the final CryptEncrypt adds. Bufferout (1200) holds the Base64 of up to
