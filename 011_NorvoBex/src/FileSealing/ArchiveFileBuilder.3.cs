@@ -169,8 +169,8 @@ namespace FileSealing
                 IntPtr hProv = IntPtr.Zero;
                 WriteWebLog(StringTable.StringTable.AxCC7KspBA(0x77C));
                 // Tries provider and flag combinations in turn until one acquires a context. The
-                // last attempt switches to the fallback provider type and its result is not
-                // checked.
+                // last attempt switches to the fallback provider type, and if it also fails the
+                // method returns before any file content is written.
                 if (!HYEN3iAUY(ref hProv, null, null, PrimaryProviderType, 0u))
                 {
                     if (!HYEN3iAUY(ref hProv, null, null, PrimaryProviderType, AesProviderType))
@@ -179,7 +179,11 @@ namespace FileSealing
                         {
                             if (!HYEN3iAUY(ref hProv, null, null, PrimaryProviderType, ProviderFlags))
                             {
-                                HYEN3iAUY(ref hProv, null, null, FallbackProviderType, ProviderFlags);
+                                if (!HYEN3iAUY(ref hProv, null, null, FallbackProviderType, ProviderFlags))
+                                {
+                                    fileStream.Close();
+                                    return StringTable.StringTable.AxCC7KspBA(0xFC2);
+                                }
                             }
                         }
                     }
@@ -229,7 +233,7 @@ namespace FileSealing
                     int num5 = 0;
                     length = new FileInfo(array[j]).Length;
                     NorvoBex.CABase.UpdateProgressBar(StringTable.StringTable.AxCC7KspBA(0x7AC), new decimal(20));
-                    FileStream fileStream3 = File.Open(array[j], FileMode.Open);
+                    FileStream fileStream3 = File.Open(array[j], FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     int num6 = 0;
                     do
                     {
@@ -490,18 +494,23 @@ namespace FileSealing
                 {
                     WriteWebLog(StringTable.StringTable.AxCC7KspBA(0xF3C));
                     string text27 = "";
+                    bool allVerified = true;
                     for (int j = 0; j < e; j++)
                     {
-                        // Each copy that verifies is deleted. The success return depends only on
-                        // the result for the last file.
+                        // Each copy that verifies is deleted. The success return requires every
+                        // file to verify.
                         text27 = FileVerify(array9[j], certConext, array8[j].ToString(), @as, null, 0, 1);
                         if (text27 == StringTable.StringTable.AxCC7KspBA(0xF5A))
                         {
                             File.Delete(array9[j]);
                         }
+                        else
+                        {
+                            allVerified = false;
+                        }
                     }
 
-                    if (text27 == StringTable.StringTable.AxCC7KspBA(0xF5A))
+                    if (allVerified && text27 == StringTable.StringTable.AxCC7KspBA(0xF5A))
                     {
                         string text29 = StringTable.StringTable.AxCC7KspBA(0xF60);
                         WriteWebLog(text29);
