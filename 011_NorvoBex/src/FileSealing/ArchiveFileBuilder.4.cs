@@ -9,12 +9,13 @@ namespace FileSealing
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual string WriteSignedPackage(string sourcePath, string targetPath, string certPath, short signMode, string headerValue1, string headerValue2, string signerValue1, string signerValue2, string checkedValue, string extraValue1, string extraValue2)
 		{
+			FileStream output = null;
 			try
 			{
 				var message =  string.Format(StringTable.StringTable.AxCC7KspBA(1358));
 				WriteWebLog(message);
 				var tempPath =  targetPath + StringTable.StringTable.AxCC7KspBA(1466);
-				var output =  File.Open(targetPath, FileMode.Create, FileAccess.Write);
+				output =  File.Open(targetPath, FileMode.Create, FileAccess.Write);
 				// The temp file receives the same Base64 text as the package body, so the later
 				// file hash covers the encoded content rather than the raw source bytes.
 				var tempStream =  File.Open(tempPath, FileMode.Create, FileAccess.Write);
@@ -33,7 +34,7 @@ namespace FileSealing
 				var count =  0;
 				var totalRead =  0;
 				var fileLength =  new System.IO.FileInfo(sourcePath).Length;
-				var input =  File.Open(sourcePath, FileMode.Open);
+				var input =  File.Open(sourcePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				// The loop ends when a read returns 0 or when the byte count reaches the length
 				// taken before opening. The first read happens even for an empty file.
 				do
@@ -101,7 +102,7 @@ namespace FileSealing
 				WriteXmlElement(output, StringTable.StringTable.AxCC7KspBA(3040), message);
 				WriteUtf8Text(output, StringTable.StringTable.AxCC7KspBA(3074));
 				output.Flush();
-				// The output is closed only on the success path.
+				// The output is closed here on success and in the catch block on failure.
 				output.Close();
 				WriteWebLog(StringTable.StringTable.AxCC7KspBA(4700));
 				return StringTable.StringTable.AxCC7KspBA(3930);
@@ -109,6 +110,7 @@ namespace FileSealing
 			catch (Exception ex)
 			{
 				WriteWebLog(StringTable.StringTable.AxCC7KspBA(3978) + ex.StackTrace + ex.ToString());
+				if (output != null) output.Close();
 			}
 			// Reached only after an exception has been logged; the success path returns earlier.
 			return StringTable.StringTable.AxCC7KspBA(4034);
