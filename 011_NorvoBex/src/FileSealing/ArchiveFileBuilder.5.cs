@@ -31,8 +31,8 @@ namespace FileSealing
         {
             // Builds the sealed bid file at outputPath from the documents listed in filePaths,
             // then decrypts and verifies it. Every failure path returns a string from the string
-            // table; the success string is returned only after decryption and verification of the
-            // last document pass.
+            // table; the success string is returned only after decryption and verification of every
+            // document pass.
             string strInfo;
             try
             {
@@ -126,9 +126,13 @@ namespace FileSealing
                     }
                     else if (encryptMode == 4 || encryptMode == 5 || encryptMode == 6)
                     {
-                        // For modes 4 to 6 with no other certificates, lbPWD stays empty and the
-                        // check loop below has nothing to test, so the document proceeds without a
-                        // wrapped key.
+                        // Modes 4 to 6 need at least one other certificate. Without one no wrapped
+                        // key can be produced, so the build stops here.
+                        if (string.IsNullOrEmpty(otherCertPaths) || otherCertCount <= 0)
+                        {
+                            WriteWebLog(StringTable.StringTable.AxCC7KspBA(5232) + encryptMode);
+                            return StringTable.StringTable.AxCC7KspBA(5288);
+                        }
                         if (!string.IsNullOrEmpty(otherCertPaths) && otherCertCount > 0)
                         {
                             WriteWebLog(StringTable.StringTable.AxCC7KspBA(5062) + encryptMode);
@@ -274,6 +278,11 @@ namespace FileSealing
                         }
                     }
                 }
+                if (hCSP == IntPtr.Zero)
+                {
+                    ReleaseSealResources(tbcopy, tbkey, hCSP);
+                    return StringTable.StringTable.AxCC7KspBA(4034);
+                }
 
                 WriteWebLog(StringTable.StringTable.AxCC7KspBA(1940));
                 IntPtr hHash = IntPtr.Zero;
@@ -281,6 +290,7 @@ namespace FileSealing
                 IntPtr[] keys = new IntPtr[fileCount];
                 for (int i = 0; i < fileCount; i++)
                 {
+                    hHash = IntPtr.Zero;
                     bool ok = CryptCreateHash(hCSP, HashAlgorithmId, 0, 0, ref hHash);
                     // The whole 128-byte buffer is hashed, including any zero padding. The key
                     // therefore depends on a fixed-length input whatever the password length.
@@ -288,13 +298,20 @@ namespace FileSealing
                     for (int j = 0; j < pwd[i].Length; j++)
                         tbPwd[j] = (byte)pwd[i][j];
 
-                    ok = CryptHashData(hHash, tbPwd, (uint)tbPwd.Length, 0);
+                    ok = ok && CryptHashData(hHash, tbPwd, (uint)tbPwd.Length, 0);
 
                     //调用CryptDeriveKey，创建会话密钥
-                    ok = CryptDeriveKey(hCSP, KeyAlgorithmId, hHash, 0, ref hKey);
+                    ok = ok && CryptDeriveKey(hCSP, KeyAlgorithmId, hHash, 0, ref hKey);
 
                     //调用CryptDestroyHash，完成调用销毁哈希对象hHash
-                    ok = CryptDestroyHash(hHash);
+                    if (hHash != IntPtr.Zero)
+                        CryptDestroyHash(hHash);
+
+                    if (!ok)
+                    {
+                        ReleaseSealResources(tbcopy, tbkey, hCSP);
+                        return StringTable.StringTable.AxCC7KspBA(4034);
+                    }
 
                     keys[i] = hKey;
                 }
@@ -478,19 +495,24 @@ namespace FileSealing
                     WriteWebLog(strInfo);
 
                     string re = "";
+                    bool allVerified = true;
                     for (int i = 0; i < fileCount; i++)
                     {
-                        // re is overwritten on every pass, so only the last document's result
-                        // decides success. A temporary decrypted file is deleted only when its own
-                        // verification passes.
+                        // Every document must pass verification for the build to succeed. A
+                        // temporary decrypted file is deleted only when its own verification
+                        // passes.
                         re = FileVerify(tbFile[i], certContext, ASigned[i].ToString(), (short)signMode, null, 0, 1);
                         if (re == StringTable.StringTable.AxCC7KspBA(3930))
                         {
                             File.Delete(tbFile[i]);
                         }
+                        else
+                        {
+                            allVerified = false;
+                        }
                     }
 
-                    if (re == StringTable.StringTable.AxCC7KspBA(3930))
+                    if (allVerified && re == StringTable.StringTable.AxCC7KspBA(3930))
                     {
                         string kstrInfo = StringTable.StringTable.AxCC7KspBA(3936);
                         WriteWebLog(kstrInfo);
@@ -510,6 +532,14 @@ namespace FileSealing
             // Reached after an exception or after a failed check. The return value is the same
             // string that the loop uses as its success marker, entry 4034.
             return StringTable.StringTable.AxCC7KspBA(4034);
+        }
+
+        private void ReleaseSealResources(FileStream tbcopy, FileStream tbkey, IntPtr hCSP)
+        {
+            tbcopy.Close();
+            tbkey.Close();
+            if (hCSP != IntPtr.Zero)
+                CryptReleaseContext(hCSP, 0);
         }
         #endregion
     }
