@@ -37,11 +37,13 @@ namespace FileSealing
                             }
                             if (storedFileHash != fileHash || passwordHash != storedPasswordHash)
                             {
+                                reader.Close();
                                 return false;
                             }
                         }
                     }
                 }
+                reader.Close();
             }
             string status = "";
             if (String.IsNullOrEmpty(d)) return false;
@@ -169,7 +171,7 @@ namespace FileSealing
                     {
                         outStream.WriteByte(carryFirst);
                     }
-                    if (carryFirst != 0 && carrySecond != 0)
+                    if (carrySecond != 0)
                     {
                         outStream.WriteByte(carrySecond);
                     }
@@ -191,12 +193,12 @@ namespace FileSealing
                 {
                     outStream.WriteByte(carryFirst);
                 }
-                if (carryFirst != 0 && carrySecond != 0)
+                if (carrySecond != 0)
                 {
                     outStream.WriteByte(carrySecond);
                 }
                 int highBytes = 0;
-                for (index = length + 1; index > 1; index--)
+                for (index = length - 1; index >= 0; index--)
                 {
                     if ((decoded[index] & 0x80) == 0)
                     {
@@ -213,13 +215,13 @@ namespace FileSealing
                         held = 0;
                         break;
                     case 1:
-                        carrySecond = decoded[length + 1];
+                        carrySecond = decoded[length - 1];
                         carryFirst = 0;
                         held = 1;
                         break;
                     default:
-                        carrySecond = decoded[length + 1];
-                        carryFirst = decoded[length];
+                        carrySecond = decoded[length - 1];
+                        carryFirst = decoded[length - 2];
                         held = 2;
                         break;
                 }
@@ -280,11 +282,13 @@ namespace FileSealing
                             }
                             if (storedFileHash != fileHash || passwordHash != storedPasswordHash)
                             {
+                                reader.Close();
                                 return false;
                             }
                         }
                     }
                 }
+                reader.Close();
             }
             string status = "";
             WriteLog("pkc file path: " + d);
@@ -423,7 +427,7 @@ namespace FileSealing
                     }
                 }
 
-                if (end > 0)
+                if (end >= 0)
                 {
                     text = Encoding.UTF8.GetString(buffer);
                     text = text.Substring(0, end);
@@ -438,7 +442,7 @@ namespace FileSealing
                     {
                         outStream.WriteByte(carryFirst);
                     }
-                    if (carryFirst != 0 && carrySecond != 0)
+                    if (carrySecond != 0)
                     {
                         outStream.WriteByte(carrySecond);
                     }
@@ -460,12 +464,12 @@ namespace FileSealing
                 {
                     outStream.WriteByte(carryFirst);
                 }
-                if (carryFirst != 0 && carrySecond != 0)
+                if (carrySecond != 0)
                 {
                     outStream.WriteByte(carrySecond);
                 }
                 int highBytes = 0;
-                for (index = length + 1; index > 1; index--)
+                for (index = length - 1; index >= 0; index--)
                 {
                     if ((decoded[index] & 0x80) == 0)
                     {
@@ -482,13 +486,13 @@ namespace FileSealing
                         held = 0;
                         break;
                     case 1:
-                        carrySecond = decoded[length + 1];
+                        carrySecond = decoded[length - 1];
                         carryFirst = 0;
                         held = 1;
                         break;
                     default:
-                        carrySecond = decoded[length + 1];
-                        carryFirst = decoded[length];
+                        carrySecond = decoded[length - 1];
+                        carryFirst = decoded[length - 2];
                         held = 2;
                         break;
                 }
