@@ -272,7 +272,7 @@ namespace FileSealing
                 int sslen = 0;
                 int readLen = 0;//
                 long lensource = new System.IO.FileInfo(plaintextFilePath).Length;
-                FileStream stmsource = File.Open(plaintextFilePath, FileMode.Open);
+                FileStream stmsource = File.Open(plaintextFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
                 while (true)
                 {
@@ -287,10 +287,23 @@ namespace FileSealing
                     readLen += sslen;
                     // The final flag is set only once the bytes read reach the file length, so
                     // padding is added exactly once, on the last chunk.
+                    bool encOk;
                     if (readLen < lensource)
-                        CryptEncrypt(OuthKey, (IntPtr)0, false, 0, pdf_data2, ref sslen, olen);
+                        encOk = CryptEncrypt(OuthKey, (IntPtr)0, false, 0, pdf_data2, ref sslen, olen);
                     else
-                        CryptEncrypt(OuthKey, (IntPtr)0, true, 0, pdf_data2, ref sslen, olen);
+                        encOk = CryptEncrypt(OuthKey, (IntPtr)0, true, 0, pdf_data2, ref sslen, olen);
+                    if (!encOk)
+                    {
+                        WriteWebLog(m_lang["CreateLastTBFileMore_21"]);
+                        stmsource.Close();
+                        twoStream.Close();
+                        objStream.Close();
+                        File.Delete(dataFilepath);
+                        File.Delete(dataFileTempPath);
+                        if (OuthKey != IntPtr.Zero) CryptDestroyKey(OuthKey);
+                        if (phCryptProv != IntPtr.Zero) CryptReleaseContext(phCryptProv, 0);
+                        return "";
+                    }
 
                     // Base64 of 768 bytes is 1024 characters, and of 777 bytes at most 1036. Both
                     // fit in the 1200-byte buffer.
