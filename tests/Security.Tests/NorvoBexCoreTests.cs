@@ -254,6 +254,11 @@ namespace Security.Tests
             Assert.DoesNotContain("RA_SignContainerName", text);
             Assert.Equal("ORG-CODE", Element(text, "RA_OrgCode"));
             Assert.Equal(Md5(Element(text, "RA_SignTime") + "ORG-CODE"), Element(text, "RA_SignValue3"));
+            // A certificate chain whose key usage marks it for digital signature is taken.
+            var signing = TestCertificates.SelfSigned("CN=NorvoBex Signer,O=Test", DateTime.Now.AddDays(-1), DateTime.Now.AddYears(1), Org.BouncyCastle.Asn1.X509.KeyUsage.DigitalSignature).Item2;
+            string chain = "-----BEGIN CERTIFICATE-----\r\n" + Convert.ToBase64String(signing.GetEncoded(), Base64FormattingOptions.InsertLineBreaks) + "\r\n-----END CERTIFICATE-----\r\n";
+            Assert.Equal(1, AlvoRioCA.EpCreateZBFileMore(source, package, "guid-1", "signer-cert", "sig", chain, "SN-7", null, 1, "SHA1", "Org", "9100", "20240101", "20250101", "ORG-CODE", "pubkey"));
+            CheckRaPackage(package, content, "SN-7");
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace Security.Tests
     /// </summary>
     internal static class TestCertificates
     {
-        public static Tuple<AsymmetricCipherKeyPair, X509Certificate> SelfSigned(string subject, DateTime notBefore, DateTime notAfter)
+        public static Tuple<AsymmetricCipherKeyPair, X509Certificate> SelfSigned(string subject, DateTime notBefore, DateTime notAfter, int keyUsage = 0)
         {
             SecureRandom random = new SecureRandom();
             RsaKeyPairGenerator generator = new RsaKeyPairGenerator();
@@ -28,6 +28,8 @@ namespace Security.Tests
             builder.SetNotBefore(notBefore.ToUniversalTime());
             builder.SetNotAfter(notAfter.ToUniversalTime());
             builder.SetPublicKey(keys.Public);
+            if (keyUsage != 0)
+                builder.AddExtension(X509Extensions.KeyUsage, true, new KeyUsage(keyUsage));
             return Tuple.Create(keys, builder.Generate(new Asn1SignatureFactory("SHA256WITHRSA", keys.Private, random)));
         }
     }

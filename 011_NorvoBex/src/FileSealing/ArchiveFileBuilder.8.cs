@@ -34,6 +34,9 @@ namespace FileSealing
             string OrgCode,  //单位机构代码
             string Publickey)  //公钥信息
         {
+            FileStream sfh = null;
+            FileStream sfhtemp = null;
+            FileStream fs = null;
             try
             {
                 WriteWebLog("原文加签名验证NoTimeStampAndExt begin");
@@ -47,8 +50,8 @@ namespace FileSealing
                 // section. It exists only so that section can be hashed into RA_Hash2Sign, and it
                 // is deleted after hashing.
                 string FileHashName = OrgFileName + ".phl";
-                FileStream sfh = File.Open(OrgFileName, FileMode.Create, FileAccess.Write);
-                FileStream sfhtemp = File.Open(FileHashName, FileMode.Create, FileAccess.Write);
+                sfh = File.Open(OrgFileName, FileMode.Create, FileAccess.Write);
+                sfhtemp = File.Open(FileHashName, FileMode.Create, FileAccess.Write);
                 WriteWebLog("创建签名文件成功");
 
                 //写入文件版本号
@@ -68,7 +71,7 @@ namespace FileSealing
                 int lpWrittenLen = 0;
                 int nFile2SignLen = 0;
                 long lnFilelen = 0; //文件长度
-                FileStream fs = File.Open(OrgFilepath, FileMode.Open);
+                fs = File.Open(OrgFilepath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 lnFilelen = new FileInfo(OrgFilepath).Length;
                 // Each chunk is 768 bytes, a multiple of 3, so each full chunk encodes to 1024
                 // base64 characters with no padding. The chunks therefore join into one continuous
@@ -128,9 +131,12 @@ namespace FileSealing
 
                     // If the certificate has no key usage extension, keyUsage stays empty and this
                     // test rejects it with -1.
-                    if (keyUsage.IndexOf("数字签名") == -1)
+                    if (keyUsage.IndexOf("DigitalSignature") == -1)
                     {
                         WriteWebLog("校验个人证件内的标识字段不为数字签名证书！");
+                        sfh.Close();
+                        File.Delete(FileHashName);
+                        File.Delete(OrgFileName);
                         return -1;
                     }
                 }
@@ -188,6 +194,9 @@ namespace FileSealing
             {
                 // Errors are logged and not rethrown, so callers only see 0.
                 WriteWebLog((("原文加签名验证NoTimeStampAndExt失败。" + e.StackTrace) + e.ToString()));
+                if (fs != null) fs.Close();
+                if (sfhtemp != null) sfhtemp.Close();
+                if (sfh != null) sfh.Close();
             }
             return 0;
         }
@@ -300,7 +309,7 @@ namespace FileSealing
                     // This rejects only when the non-repudiation marker is present and the digital
                     // signature marker is absent. A certificate with neither marker, or with no
                     // key usage extension at all, passes.
-                    if (keyUsage.IndexOf("非否认") != -1 && keyUsage.IndexOf("数字签名") == -1)
+                    if (keyUsage.IndexOf("NonRepudiation") != -1 && keyUsage.IndexOf("DigitalSignature") == -1)
                     {
                         WriteWebLog("校验个人证件内的标识字段不为数字签名证书！");
                         return -1;
@@ -460,7 +469,7 @@ namespace FileSealing
                 WriteWebLog("keyUsage=" + keyUsage);
 
                 // A missing key usage extension leaves keyUsage empty, and this test then passes.
-                if (keyUsage.IndexOf("非否认") != -1 && keyUsage.IndexOf("数字签名") == -1)
+                if (keyUsage.IndexOf("NonRepudiation") != -1 && keyUsage.IndexOf("DigitalSignature") == -1)
                 {
                     WriteWebLog("校验个人证件内的标识字段不为数字签名证书！");
                     return -1;
