@@ -27,6 +27,8 @@ namespace FileSealing
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int SealFile(string sourceFile, string archiveFile, string firstHeader, string secondHeader, string certificate, string signedData, string optionalValue, string firstInfo, string secondInfo, string thirdInfo, string fourthInfo, string fifthInfo)
 		{
+			FileStream writer = null, tempWriter = null, source = null;
+			string tempFile = null;
 			try
 			{
 				WriteWebLog(StringTable.StringTable.AxCC7KspBA(490) + DateTime.Now);
@@ -38,9 +40,9 @@ namespace FileSealing
 				WriteWebLog(StringTable.StringTable.AxCC7KspBA(8468) + archiveFile + DateTime.Now);
 				// The base64 body is mirrored into this side file so the hash covers exactly the
 				// encoded bytes written into the archive.
-				string tempFile = archiveFile + StringTable.StringTable.AxCC7KspBA(1466);
-				FileStream writer = File.Open(archiveFile, FileMode.Create, FileAccess.Write);
-				FileStream tempWriter = File.Open(tempFile, FileMode.Create, FileAccess.Write);
+				tempFile = archiveFile + StringTable.StringTable.AxCC7KspBA(1466);
+				writer = File.Open(archiveFile, FileMode.Create, FileAccess.Write);
+				tempWriter = File.Open(tempFile, FileMode.Create, FileAccess.Write);
 				WriteWebLog(StringTable.StringTable.AxCC7KspBA(1478));
 				WriteUtf8Text(writer, StringTable.StringTable.AxCC7KspBA(1494));
 				WriteUtf8Text(writer, StringTable.StringTable.AxCC7KspBA(8502));
@@ -57,7 +59,7 @@ namespace FileSealing
 				byte[] encoded = new byte[1200];
 				int total = 0;
 				long length = new FileInfo(sourceFile).Length;
-				var source = File.Open(sourceFile, FileMode.Open);
+				source = File.Open(sourceFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 				do
 				{
 					count = source.Read(buffer, 0, 768);
@@ -114,6 +116,16 @@ namespace FileSealing
 			catch (Exception ex)
 			{
 				WriteWebLog(StringTable.StringTable.AxCC7KspBA(9094) + ex.StackTrace + ex.ToString());
+				try
+				{
+					if (source != null) source.Close();
+					if (tempWriter != null) tempWriter.Close();
+					if (writer != null) writer.Close();
+					if (tempWriter != null) File.Delete(tempFile);
+				}
+				catch (Exception)
+				{
+				}
 			}
 			return 0;
 		}
