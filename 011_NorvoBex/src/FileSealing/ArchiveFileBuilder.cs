@@ -255,10 +255,10 @@ namespace FileSealing
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string GetCurrentMachineKey()
         {
-            // The key is opened writable, so the process needs write access to this part of
+            // The key is opened read-only, so the process needs only read access to this part of
             // HKEY_CLASSES_ROOT.
-            RegistryKey rg = Registry.ClassesRoot.OpenSubKey(StringTable.StringTable.GetString(300), true);
-            RegistryKey rgSub = rg.OpenSubKey(StringTable.StringTable.GetString(314), true);
+            RegistryKey rg = Registry.ClassesRoot.OpenSubKey(StringTable.StringTable.GetString(300), false);
+            RegistryKey rgSub = rg == null ? null : rg.OpenSubKey(StringTable.StringTable.GetString(314), false);
             Object GUIDObj = null;
             // When the subkey is absent, GUIDObj stays null and the concatenation adds nothing for
             // it, so the key simply ends after the last separator.
