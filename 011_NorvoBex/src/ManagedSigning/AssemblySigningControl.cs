@@ -39,7 +39,7 @@ namespace ManagedSigning
 			// Inside a web request the DLL is looked up in the application's bin folder, otherwise
 			// in the folder of the Windows Forms executable.
 			if (HttpContext.Current != null)
-				appPath = HttpContext.Current.Server.MapPath("bin");
+				appPath = HttpContext.Current.Server.MapPath("~/bin");
 			else
 				appPath = Application.StartupPath;
 
