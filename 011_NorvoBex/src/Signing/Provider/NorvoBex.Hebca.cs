@@ -52,6 +52,10 @@ namespace Signing.Provider
                 {
                     certPicked = Convert.ToBoolean(caObject.GetType().InvokeMember("PickCertDlg", BindingFlags.InvokeMethod, null, caObject, new object[] { "", "", "" }));
                 }
+                if (!certPicked)
+                {
+                    return 0;
+                }
                 if (string.IsNullOrEmpty(certContent))
                 {
                     certContent = caObject.GetType().InvokeMember("GetCert", BindingFlags.InvokeMethod, null, caObject, new object[] { "", "", "" }).ToString();
@@ -197,6 +201,7 @@ namespace Signing.Provider
                 ai.AppendLine("        if(document.all(\"_txtUserName\").value==\"\"){");
                 ai.AppendLine("			alert(\"输入无效，请检查用户名！\");                                            ");
                 ai.AppendLine("            document.all(\"_txtUserName\").focus();                                    ");
+                ai.AppendLine("            return false;");
                 ai.AppendLine("        }");
                 ai.AppendLine("		var r=CaObject.CertInit(0,\"\",\"\");");
                 ai.AppendLine("       if(r!=1){");
