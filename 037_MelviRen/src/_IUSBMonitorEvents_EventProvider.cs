@@ -203,10 +203,34 @@ namespace MelviRen
 
 		#region IDisposable Support
 		/// <summary>
-		/// Releases nothing; advised sinks stay connected until their handlers are removed.
+		/// Unadvises all remaining sinks and releases the connection point; a failure there is ignored,
+		/// as in the finalizer of a generated event provider.
 		/// </summary>
 		public void Dispose()
 		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int aCount = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < aCount; i++)
+					{
+						_IUSBMonitorEvents_SinkHelper aCurrentSink = (_IUSBMonitorEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(aCurrentSink.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 		#endregion
