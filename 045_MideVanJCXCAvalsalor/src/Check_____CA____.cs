@@ -142,11 +142,11 @@ namespace MideVan.JCX.签名_北京CA_valsalor
             foreach (var item in list驱动)
             {
                 安装程序Info info = new 安装程序Info(item, false);
-                // Each component's uninstall runs once here and again in the check below; only the
-                // second run's result decides whether the loop stops.
-                base.Action_卸载(info.Get卸载字符串(), "");
+                // Each component's uninstall runs once here, and its result decides whether the
+                // loop stops.
+                bool r = base.Action_卸载(info.Get卸载字符串(), "");
 
-                if (!base.Action_卸载(info.Get卸载字符串(), ""))
+                if (!r)
                 {
                     return false;
                 }
