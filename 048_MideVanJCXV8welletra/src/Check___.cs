@@ -149,7 +149,7 @@ namespace MideVan.JCX.签章_金格V8_welletra
         public override string GetTips(string command)
         {
             // Only commands that run the installer warn that office programs will be force-closed.
-            if (command == "安装" || command == "重装")
+            if (command == "安装" || command == "重装" || command == "修复")
                 return "将自动关闭office、WPS等办公软件,请保存好文档。\r\n点击“确认”将强制关闭办公软件!";
 
             return "";
