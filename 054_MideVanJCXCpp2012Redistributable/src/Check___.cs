@@ -44,7 +44,7 @@ namespace MideVan.JCX.Cpp2012Redistributable
             bool successful = Action_下载(out destDir, out destFileName);
             if(successful)
             {
-                successful = Common.RunExe(Path.Combine(destDir, "vcredist_x86.exe"), "/quiet", true, false);
+                successful = Common.RunExe(Path.Combine(destDir, "vcredist_x86.exe"), command == "卸载" ? "/uninstall /quiet" : "/quiet", true, false);
                 if (!successful)
                 {
                     CheckResult = "安装vcredist_x86.exe出错！";
