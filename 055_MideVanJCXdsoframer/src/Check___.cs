@@ -67,6 +67,7 @@ namespace MideVan.JCX.dsoframer
                 if (!rtFlag)
                 {
                     CheckResult = "安装失败";
+                    rt = false;
                 }
             }
             else

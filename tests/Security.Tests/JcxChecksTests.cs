@@ -120,12 +120,13 @@ namespace Security.Tests
     /// Runs the example host (examples/JcxHost) as the program that loads the checks, in a child
     /// process whose registry (MONO_REGISTRY_PATH, HOME), system folder (SystemRoot), temp folder and
     /// settings all sit in one temporary folder: once on an empty registry, once seeded, and once
-    /// seeded with faults, a required version and an install from a package folder.
+    /// seeded with faults, a required version and an install from a package folder (once more with a
+    /// failing regsvr32).
     /// </summary>
     public class JcxHostRuns : IDisposable
     {
         public readonly string Root = Path.Combine(Path.GetTempPath(), "jcx-" + Guid.NewGuid().ToString("N"));
-        public readonly string[] Empty, Seeded, Broken;
+        public readonly string[] Empty, Seeded, Broken, Unregistered;
 
         public JcxHostRuns()
         {
@@ -145,6 +146,7 @@ namespace Security.Tests
             Empty = Run("empty", false, null, "PDFX4", "卸载");
             Seeded = Run("seeded", false, null);
             Broken = Run("broken", true, "版本号.AccessDatabaseEngine=1.0;版本号.天威盾_国药=2.0", "dsoframer.ocx", "安装");
+            Unregistered = Run("unregistered", true, null, "dsoframer.ocx", "安装");
         }
 
         string[] Run(string name, bool broken, string versions, params string[] args)
@@ -153,6 +155,10 @@ namespace Security.Tests
             Directory.CreateDirectory(Path.Combine(dir, "home"));
             Directory.CreateDirectory(Path.Combine(dir, "tmp"));
             Directory.CreateDirectory(Path.Combine(dir, "win", "System32"));
+            // regsvr32 stands in as a script that succeeds, but in the run where registration fails.
+            string regsvr32 = Path.Combine(dir, "win", "System32", "regsvr32.exe");
+            File.WriteAllText(regsvr32, "#!/bin/sh\nexit " + (name == "unregistered" ? "1" : "0") + "\n");
+            Process.Start("chmod", "+x \"" + regsvr32 + "\"").WaitForExit();
             Directory.CreateDirectory(registry);
             if (name != "empty")
                 Seed(registry, dir, broken);
@@ -264,6 +270,8 @@ namespace Security.Tests
             Assert.Contains(runs.Broken, l => l.StartsWith("Action\t安装\tTrue"));
             string[] after = runs.Broken.Last().TrimEnd('\r').Split('\t');
             Assert.Equal(new[] { "dsoframer.ocx", "通过", "卸载" }, new[] { after[0], after[1], after[4] });
+            // A registration that fails fails the install.
+            Assert.Contains(runs.Unregistered, l => l.StartsWith("Action\t安装\tFalse\t安装失败"));
         }
 
         [Fact]
