@@ -21,7 +21,7 @@ namespace MideVan.JCX.SSCERuntime
         public override bool CheckIs安装()
         {
             // An empty result means no registered file was found; that case skips the version test
-            // and falls through to true.
+            // and is reported as not installed.
             string str = RegistryFunc.GetFileByCLSID("{F49C559D-E9E5-467C-8C18-3326AAE4EBCC}", "InprocServer32");
 
             if (str.Length > 0)
@@ -47,7 +47,7 @@ namespace MideVan.JCX.SSCERuntime
                     return false;
                 }
             }
-            return true;
+            return str.Length > 0;
         }
 
         public override 检查结果 Check()

@@ -252,9 +252,14 @@ namespace Security.Tests
         public void CheckPassesWhenInstalledAndOffersInstallWhenMissing(string name)
         {
             Assert.Equal("通过", JcxHostRuns.Line(runs.Seeded, name)[1]);
-            // SSCERuntime treats an unregistered runtime as fine and fails only a too old one.
-            string[] missing = JcxHostRuns.Line(name == "SSCERuntime" ? runs.Broken : runs.Empty, name);
+            string[] missing = JcxHostRuns.Line(runs.Empty, name);
             Assert.Equal(new[] { "不通过", "安装" }, new[] { missing[1], missing[4] });
+            // SSCERuntime fails a too old one as well.
+            if (name == "SSCERuntime")
+            {
+                string[] old = JcxHostRuns.Line(runs.Broken, name);
+                Assert.Equal(new[] { "不通过", "安装" }, new[] { old[1], old[4] });
+            }
         }
 
         [Fact]
