@@ -124,28 +124,27 @@ namespace Alvorio.ZTB.WebControls
                 strBuilder.AppendLine("document.getElementById('PdfReader')._AdobeReaderDoc._ShowToolButton(14, false);");
 
 
-                // The second argument is the parent's flag concatenated into script text as it
-                // stands. The script reads whatever string the property's ToString gives.
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(8, " + parent.CanOpenCloseFile + ", 0);");
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(9, " + parent.CanOpenCloseFile + ", 0);");
+                // The second argument is the parent's flag written as a lowercase script literal.
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(8, " + (parent.CanOpenCloseFile ? "true" : "false") + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(9, " + (parent.CanOpenCloseFile ? "true" : "false") + ", 0);");
 
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(15, " + parent.CanOpenCloseFile + ", 0);");
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(16, " + parent.CanOpenCloseFile + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(15, " + (parent.CanOpenCloseFile ? "true" : "false") + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(16, " + (parent.CanOpenCloseFile ? "true" : "false") + ", 0);");
 
                 // This is emitted after the open/close setting for command 9, so for that command
                 // the print flag is the last one written.
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(9, " + parent.CanPrintFile + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(9, " + (parent.CanPrintFile ? "true" : "false") + ", 0);");
 
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(12, " + parent.CanSignFile + ", 0);");
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(100, " + parent.CanSignFile + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(12, " + (parent.CanSignFile ? "true" : "false") + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(100, " + (parent.CanSignFile ? "true" : "false") + ", 0);");
 
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(200, " + parent.CanHandSignFile + ", 0);");
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(400, " + parent.CanRemarkFile + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(200, " + (parent.CanHandSignFile ? "true" : "false") + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(400, " + (parent.CanRemarkFile ? "true" : "false") + ", 0);");
 
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(5, " + parent.CanRemarkFile + ", 0);");
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(6, " + parent.CanRemarkFile + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(5, " + (parent.CanRemarkFile ? "true" : "false") + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(6, " + (parent.CanRemarkFile ? "true" : "false") + ", 0);");
 
-                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(7, " + parent.CanRemarkFile + ", 0);");
+                strBuilder.Append("document.getElementById('PdfReader')._AdobeReaderDoc.EnableCommand(7, " + (parent.CanRemarkFile ? "true" : "false") + ", 0);");
                 // Single quotes become double quotes and line breaks are dropped, so the whole
                 // init script comes back as one line with no single quotes. Keep any new statement
                 // free of quotes it relies on staying single.
