@@ -195,7 +195,7 @@ namespace CertificateSigning8
             if (File.Exists(strCert))
             {
                 WriteWebLog(".8.5.5/NorvoBex/NorvoBex/k8bNho0IeE0VEtCYpyj.cs180,1");
-                string exCert = File.ReadAllText(strCert).Replace("-----BEGIN CERTIFICATE-----\r\n", "").Replace("-----END CERTIFICATE-----\r\n", "");
+                string exCert = File.ReadAllText(strCert).Replace("-----BEGIN CERTIFICATE-----\r\n", "").Replace("-----END CERTIFICATE-----\r\n", "").Replace("-----BEGIN CERTIFICATE-----\n", "").Replace("-----END CERTIFICATE-----\n", "");
                 object symmKeyOut = config.GetType().InvokeMember("EncryptSymmKey", BindingFlags.InvokeMethod, null, config, new object[] { exCert, tmpKey });
 
                 return symmKeyOut.ToString();
