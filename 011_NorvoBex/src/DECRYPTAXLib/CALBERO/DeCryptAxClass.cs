@@ -33,8 +33,11 @@ namespace DECRYPTAXLib.CALBERO
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCertFromTwiceEncryptedSK([MarshalAs(UnmanagedType.BStr)] string bstrEncryptedTwiceSymKey);
 
+        /// <summary>
+        /// Its DispId is not known from the code (2 belongs to GetCertFromTwiceEncryptedSK), so it has
+        /// none here and the call is bound by name.
+        /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetLastError();
     }
@@ -59,8 +62,10 @@ namespace DECRYPTAXLib.CALBERO
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetCertFromTwiceEncryptedSK([MarshalAs(UnmanagedType.BStr)] string bstrEncryptedTwiceSymKey);
 
+        /// <summary>
+        /// No DispId: see DeCryptAxClass.GetLastError.
+        /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetLastError();
 
