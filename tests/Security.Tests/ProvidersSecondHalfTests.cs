@@ -75,7 +75,7 @@ namespace Security.Tests
 
                 // 95: the functions bind the HebDrCOMWebCert1 control; only the first comment line tells the layouts apart.
                 js = Js(95, custom);
-                Assert.Contains("m_strAction=$(\"#HebDrCOMWebCert1\");", js);
+                Assert.Contains("m_strAction=$(\"#HebDrCOMWebCert1\")[0];", js);
                 Assert.Equal(!custom, js.Contains("//JS四川独有"));
                 Assert.Contains("SignatureHepe/Heb/ECAutoUpdateHep.js", Obj(95));
             }

@@ -328,13 +328,13 @@ using FileSealing;
                 strJS.AppendLine("function EpClientObj()");
                 strJS.AppendLine("{");
                 // A jQuery result is never null, so this check does not catch a missing element,
-                // and m_strAction is still assigned a wrapper rather than the raw element.
+                // and m_strAction is assigned the raw element.
                 strJS.AppendLine("    if ($(\"#DrCOMWebCert1\")==null)");
                 strJS.AppendLine("    {");
                 strJS.AppendLine("        alert(\"签章控件对象没有初始化\");");
                 strJS.AppendLine("        return;");
                 strJS.AppendLine("    }");
-                strJS.AppendLine("    m_strAction=$(\"#DrCOMWebCert1\");");
+                strJS.AppendLine("    m_strAction=$(\"#DrCOMWebCert1\")[0];");
                 strJS.AppendLine("}");
                     // The tag is written with document.write, so this script must run while the
                     // page is still being parsed; running it after load replaces the document.
@@ -459,7 +459,7 @@ using FileSealing;
                 strJS.AppendLine("        alert(\"签章控件对象没有初始化\");");
                 strJS.AppendLine("        return;");
                 strJS.AppendLine("    }");
-                strJS.AppendLine("    m_strAction=$(\"#DrCOMWebCert1\");");
+                strJS.AppendLine("    m_strAction=$(\"#DrCOMWebCert1\")[0];");
                 strJS.AppendLine("}");
                     // Same tag as the custom-layout branch plus a STANDBY attribute; the CLSID and
                     // codebase again come from the two halves of EpClientObj.
