@@ -243,7 +243,7 @@ namespace FileSealing
                 int readlen = 0;
                 long totallen = new FileInfo(d).Length;
                 UpdateProgressBar("读取原文件", 20);
-                FileStream fssource = File.Open(d, FileMode.Open);
+                FileStream fssource = File.Open(d, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 int progreidx = 0;
                 do
                 {

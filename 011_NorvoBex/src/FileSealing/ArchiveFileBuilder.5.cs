@@ -331,7 +331,7 @@ namespace FileSealing
                     int count = 0;
                     int fileLen1 = 0;
                     fileLen = new FileInfo(tFilepath[i]).Length;
-                    FileStream fin = File.Open(tFilepath[i], FileMode.Open);
+                    FileStream fin = File.Open(tFilepath[i], FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     do
                     {
                         //每次读取 字节流大小为768
