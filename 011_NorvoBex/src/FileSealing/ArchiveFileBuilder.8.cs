@@ -226,6 +226,9 @@ namespace FileSealing
     string OrgCode,  //单位机构代码
     string SignValue)
         {
+            FileStream sfh = null;
+            FileStream sfhtemp = null;
+            FileStream fs = null;
             try
             {
                 WriteWebLog("原文加签名验证NoTimeStampAndExt begin");
@@ -236,8 +239,8 @@ namespace FileSealing
                 }
                 WriteWebLog("OrgFilepath = " + OrgFileName);
                 string FileHashName = OrgFileName + ".phl";
-                FileStream sfh = File.Open(OrgFileName, FileMode.Create, FileAccess.Write);
-                FileStream sfhtemp = File.Open(FileHashName, FileMode.Create, FileAccess.Write);
+                sfh = File.Open(OrgFileName, FileMode.Create, FileAccess.Write);
+                sfhtemp = File.Open(FileHashName, FileMode.Create, FileAccess.Write);
                 WriteWebLog("创建签名文件成功");
 
                 //写入文件版本号
@@ -256,7 +259,7 @@ namespace FileSealing
                 int lpWrittenLen = 0;
                 int nFile2SignLen = 0;
                 long lnFilelen = 0; //文件长度
-                FileStream fs = File.Open(OrgFilepath, FileMode.Open);
+                fs = File.Open(OrgFilepath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 lnFilelen = new FileInfo(OrgFilepath).Length;
                 // The 768-byte chunks encode without padding until the last one, so the base64
                 // stays one continuous string.
@@ -312,6 +315,9 @@ namespace FileSealing
                     if (keyUsage.IndexOf("NonRepudiation") != -1 && keyUsage.IndexOf("DigitalSignature") == -1)
                     {
                         WriteWebLog("校验个人证件内的标识字段不为数字签名证书！");
+                        sfh.Close();
+                        File.Delete(FileHashName);
+                        File.Delete(OrgFileName);
                         return -1;
                     }
                 }
@@ -365,6 +371,9 @@ namespace FileSealing
             catch (Exception e)
             {
                 WriteWebLog((("原文加签名验证NoTimeStampAndExt失败。" + e.StackTrace) + e.ToString()));
+                if (fs != null) fs.Close();
+                if (sfhtemp != null) sfhtemp.Close();
+                if (sfh != null) sfh.Close();
             }
             return 0;
         }
@@ -393,6 +402,9 @@ namespace FileSealing
         string OrgCode,  //单位机构代码
         string Publickey)
         {
+            FileStream sfh = null;
+            FileStream sfhtemp = null;
+            FileStream fs = null;
             try
             {
                 WriteWebLog("OrgFilepath = ");
@@ -403,8 +415,8 @@ namespace FileSealing
                 WriteWebLog("FileName = " + OrgFileName);
                 string FileHashName = OrgFileName + ".phl";
                 // FileMode.Create replaces any existing package and any existing side file.
-                FileStream sfh = File.Open(OrgFileName, FileMode.Create, FileAccess.Write);
-                FileStream sfhtemp = File.Open(FileHashName, FileMode.Create, FileAccess.Write);
+                sfh = File.Open(OrgFileName, FileMode.Create, FileAccess.Write);
+                sfhtemp = File.Open(FileHashName, FileMode.Create, FileAccess.Write);
                 WriteWebLog("创建签名文件成功");
 
                 //写入文件版本号
@@ -423,7 +435,7 @@ namespace FileSealing
                 int lpWrittenLen = 0;
                 int nFile2SignLen = 0;
                 long lnFilelen = 0; //文件长度
-                FileStream fs = File.Open(OrgFilepath, FileMode.Open);
+                fs = File.Open(OrgFilepath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 lnFilelen = new FileInfo(OrgFilepath).Length;
                 // Each 768-byte chunk encodes to 1024 base64 characters with no padding. Only the
                 // last chunk may carry "=" padding.
@@ -472,6 +484,9 @@ namespace FileSealing
                 if (keyUsage.IndexOf("NonRepudiation") != -1 && keyUsage.IndexOf("DigitalSignature") == -1)
                 {
                     WriteWebLog("校验个人证件内的标识字段不为数字签名证书！");
+                    sfh.Close();
+                    File.Delete(FileHashName);
+                    File.Delete(OrgFileName);
                     return -1;
                 }
 
@@ -522,6 +537,9 @@ namespace FileSealing
             catch (Exception e)
             {
                 WriteWebLog((("原文加签名验证NoTimeStampAndExt失败。" + e.StackTrace) + e.ToString()));
+                if (fs != null) fs.Close();
+                if (sfhtemp != null) sfhtemp.Close();
+                if (sfh != null) sfh.Close();
             }
             return 0;
         }
