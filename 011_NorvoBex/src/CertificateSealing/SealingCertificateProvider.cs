@@ -154,7 +154,7 @@ namespace CertificateSealing
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string GetCertDN(string strCertDn)
         {
-            return client.Issuer;
+            return client.Subject;
         }
 
         /// <summary>
