@@ -14,7 +14,7 @@ using Xunit;
 namespace Security.Tests
 {
     /// <summary>
-    /// The shared core of 011_NorvoBex (issue 9): hashing, the certificate helpers and the
+    /// The shared core of 011_NorvoBex: hashing, the certificate helpers and the
     /// ArchiveFileBuilder members that every provider inherits.
     /// </summary>
     public class NorvoBexCoreTests : IDisposable

@@ -11,7 +11,7 @@ using Strings = StringTable.StringTable;
 namespace Security.Tests
 {
     /// <summary>
-    /// The ASP.NET controls of 011_NorvoBex (issue 13) on a page, as System.Web serves it: a web
+    /// The ASP.NET controls of 011_NorvoBex on a page, as System.Web serves it: a web
     /// application domain made by ApplicationHost over a temporary site (the test's assemblies in
     /// its bin/), one request at a time through HttpRuntime.
     /// </summary>

@@ -4,8 +4,8 @@ using Xunit;
 namespace Security.Tests
 {
     /// <summary>
-    /// Page-side script and markup of the NorvoBex providers whose text is literal in the code
-    /// (issue 11), taken as a page host takes them: AlvoRioCA.GetCAInstance, then UseCustomLayOut,
+    /// Page-side script and markup of the NorvoBex providers whose text is literal in the code,
+    /// taken as a page host takes them: AlvoRioCA.GetCAInstance, then UseCustomLayOut,
     /// EpClientJS and EpClientObj. CAInit is not called: it creates the vendor's COM objects.
     /// </summary>
     public class ProvidersSecondHalfTests
