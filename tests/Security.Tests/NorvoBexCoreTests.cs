@@ -222,9 +222,9 @@ namespace Security.Tests
             return content;
         }
 
-        private static string CertPem()
+        private static string CertPem(X509Certificate cert)
         {
-            return "-----BEGIN CERTIFICATE-----\r\n" + Convert.ToBase64String(KeyAndCert.Value.Item2.GetEncoded(), Base64FormattingOptions.InsertLineBreaks) + "\r\n-----END CERTIFICATE-----\r\n";
+            return "-----BEGIN CERTIFICATE-----\r\n" + Convert.ToBase64String(cert.GetEncoded(), Base64FormattingOptions.InsertLineBreaks) + "\r\n-----END CERTIFICATE-----\r\n";
         }
 
         [Fact]
@@ -256,8 +256,7 @@ namespace Security.Tests
             Assert.Equal(Md5(Element(text, "RA_SignTime") + "ORG-CODE"), Element(text, "RA_SignValue3"));
             // A certificate chain whose key usage marks it for digital signature is taken.
             var signing = TestCertificates.SelfSigned("CN=NorvoBex Signer,O=Test", DateTime.Now.AddDays(-1), DateTime.Now.AddYears(1), Org.BouncyCastle.Asn1.X509.KeyUsage.DigitalSignature).Item2;
-            string chain = "-----BEGIN CERTIFICATE-----\r\n" + Convert.ToBase64String(signing.GetEncoded(), Base64FormattingOptions.InsertLineBreaks) + "\r\n-----END CERTIFICATE-----\r\n";
-            Assert.Equal(1, AlvoRioCA.EpCreateZBFileMore(source, package, "guid-1", "signer-cert", "sig", chain, "SN-7", null, 1, "SHA1", "Org", "9100", "20240101", "20250101", "ORG-CODE", "pubkey"));
+            Assert.Equal(1, AlvoRioCA.EpCreateZBFileMore(source, package, "guid-1", "signer-cert", "sig", CertPem(signing), "SN-7", null, 1, "SHA1", "Org", "9100", "20240101", "20250101", "ORG-CODE", "pubkey"));
             CheckRaPackage(package, content, "SN-7");
         }
 
@@ -267,7 +266,7 @@ namespace Security.Tests
             byte[] content = Content();
             string source = WriteFile("tender.doc", content);
             string package = Path.Combine(dir, "tender.zb");
-            Assert.Equal(1, AlvoRioCA.EpCreateZBFileExMore(source, package, "guid-1", "signer-cert", "sig", CertPem(), "SN-9", null, 1, "SHA1", "Org", "9100", "20240101", "20250101", "110101", "ORG-CODE", "SIGN-VALUE"));
+            Assert.Equal(1, AlvoRioCA.EpCreateZBFileExMore(source, package, "guid-1", "signer-cert", "sig", CertPem(KeyAndCert.Value.Item2), "SN-9", null, 1, "SHA1", "Org", "9100", "20240101", "20250101", "110101", "ORG-CODE", "SIGN-VALUE"));
             string text = CheckRaPackage(package, content, "SN-9");
             Assert.Equal("110101", Element(text, "RA_CertIdCard"));
             Assert.Equal("SIGN-VALUE", Element(text, "RA_SignValue3"));
@@ -280,7 +279,7 @@ namespace Security.Tests
             byte[] content = Content();
             string source = WriteFile("answer.doc", content);
             string package = Path.Combine(dir, "answer.dy");
-            Assert.Equal(1, AlvoRioCA.EpCreateDYFileMore(source, package, "guid-2", "signer-cert", "sig", CertPem(), "SN-5", null, 0, "SHA1", "Org", "9100", "20240101", "20250101", "ORG-CODE", "pubkey"));
+            Assert.Equal(1, AlvoRioCA.EpCreateDYFileMore(source, package, "guid-2", "signer-cert", "sig", CertPem(KeyAndCert.Value.Item2), "SN-5", null, 0, "SHA1", "Org", "9100", "20240101", "20250101", "ORG-CODE", "pubkey"));
             string text = CheckRaPackage(package, content, "SN-5");
             Assert.StartsWith("RA_Version" + global::StringTable.StringTable.GetString(7958), text);
             Assert.Equal(Md5(Element(text, "RA_SignTime") + "ORG-CODE"), Element(text, "RA_SignValue3"));
