@@ -90,6 +90,15 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void Pdf18InitScriptPutsTheLoadAndSaveHandlersBeforeTheClosingTag()
+        {
+            string script = new EpDocShowCtl.PDF18().InitScript(new EpDocShowCtl());
+
+            Assert.EndsWith("EVENT=\"LoadFile(status)\">.LoadFile();</script><script language=\"JavaScript\" FOR=\"dudao_signature\" EVENT=\"SaveFile(status)\">"
+                + "ws_epdocshowctrl.SaveDocFile(\"\", \"5\", dudao_signature.FileFullPath); return false; </script></OBJECT>", script);
+        }
+
+        [Fact]
         public void EveryDocumentTypeHasARendererUnderTheLookupsName()
         {
             foreach (EpDocShowCtl.DocType type in Enum.GetValues(typeof(EpDocShowCtl.DocType)))

@@ -135,10 +135,10 @@ namespace Alvorio.ZTB.WebControls
                     builder.Append("<PARAM/value=\"0\" shape=\"down\"></PARAM>");
                     builder.Append("<PARAM/value=\"0\" shape=\"down\"></PARAM>");
                 }
-                // Both Replace calls match every "<OBJECT", so the second call also hits the
-                // "<OBJECT " left by the first; each handler script ends up in front of every
-                // closing tag in the output, in the order SaveFile then LoadFile.
-                return builder.ToString().Replace("<OBJECT", "<script language=\"JScript\" FOR=\"dudao_signature\" EVENT=\"LoadFile(status)\">.LoadFile();</script><OBJECT ").Replace("<OBJECT", "<script language=\"JavaScript\" FOR=\"dudao_signature\" EVENT=\"SaveFile(status)\">ws_epdocshowctrl.SaveDocFile(\"\", \"5\", dudao_signature.FileFullPath); return false; </script><OBJECT ");
+                // Both Replace calls match every "</OBJECT", so the second call also hits the
+                // "</OBJECT" left by the first; each handler script ends up in front of every
+                // closing tag in the output, in the order LoadFile then SaveFile.
+                return builder.ToString().Replace("</OBJECT", "<script language=\"JScript\" FOR=\"dudao_signature\" EVENT=\"LoadFile(status)\">.LoadFile();</script></OBJECT").Replace("</OBJECT", "<script language=\"JavaScript\" FOR=\"dudao_signature\" EVENT=\"SaveFile(status)\">ws_epdocshowctrl.SaveDocFile(\"\", \"5\", dudao_signature.FileFullPath); return false; </script></OBJECT");
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
