@@ -113,9 +113,9 @@ namespace CertificateBridge10
                 object _opCerts = device.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(348698), System.Reflection.BindingFlags.GetProperty, null, device, new object[] { });
                 //证书数量
                 int _speCericountss = Convert.ToInt32(_opCerts.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(348730), System.Reflection.BindingFlags.GetProperty, null, _opCerts, new object[] { }));
-                // Sysdate is never set from SysDate, so it stays at DateTime.MinValue. Each date
-                // comparison below is made against that value, not against the SysDate string.
-                DateTime Sysdate = new DateTime();
+                // Each date comparison below is made against the current time, not against the
+                // SysDate string.
+                DateTime Sysdate = DateTime.Now;
                 // 循环读取每张证书
                 if (_speCericountss > 0)
                 {

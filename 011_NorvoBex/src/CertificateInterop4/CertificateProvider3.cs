@@ -105,7 +105,7 @@ namespace CertificateInterop4
                 Object certs = caObject.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(348698), BindingFlags.GetProperty, null, caObject, null);
                 int num = Convert.ToInt32((certs.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(348730), BindingFlags.GetProperty, null, certs, null)));
 
-                DateTime checkTime = new DateTime();
+                DateTime checkTime = DateTime.Now;
                 if (num > 0)
                 {
                     // The vendor collection is indexed from 1 to num inclusive. Starting at 0 or

@@ -85,7 +85,7 @@ namespace CertificateService2
                 safenetSigner.GetType().InvokeMember("OpenStore", System.Reflection.BindingFlags.SetProperty, null, safenetSigner, new object[] { currentProviders[i] });
                 object certsCount = storeObject.GetType().InvokeMember("Certificates", System.Reflection.BindingFlags.GetProperty, null, storeObject, null);
                 int cnt = Convert.ToInt32(certsCount.GetType().InvokeMember("Count", System.Reflection.BindingFlags.GetProperty, null, certsCount, null));
-                DateTime timerValid = new DateTime();
+                DateTime timerValid = DateTime.Now;
                 if (cnt > 0)
                 {
                     for (int sn = 1; sn <= cnt; sn++)
