@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Web;
 using System.Web.Hosting;
+using System.Web.UI.WebControls;
 using Alvorio.ZTB.WebControls;
 using NorvoBex;
 using Xunit;
@@ -96,6 +97,21 @@ namespace Security.Tests
 
             Assert.EndsWith("EVENT=\"LoadFile(status)\">.LoadFile();</script><script language=\"JavaScript\" FOR=\"dudao_signature\" EVENT=\"SaveFile(status)\">"
                 + "ws_epdocshowctrl.SaveDocFile(\"\", \"5\", dudao_signature.FileFullPath); return false; </script></OBJECT>", script);
+        }
+
+        [Fact]
+        public void Pdf18ToPdf21ObjectTagsTakeTheControlsIdCodeBaseAndSize()
+        {
+            EpDocShowCtl parent = new EpDocShowCtl { ID = "doc1", CodeBase = "viewer.cab", PDFTip = "tip", Width = Unit.Pixel(400), Height = Unit.Pixel(300) };
+            string id = "doc1" + Strings.Get(669662);
+
+            Assert.StartsWith("<object id=\"" + id + "\" classid=\"clsid:47F705EC-0C93-4A8E-ABFE-F9189B3E8D48\" codebase=\"viewer.cab\" height=\"300px\" width=\"400px\"",
+                new EpDocShowCtl.PDF18().CreateObjScript(parent, parent.Width, parent.Height));
+            foreach (EpDocShowCtl.IDoc doc in new EpDocShowCtl.IDoc[] { new EpDocShowCtl.PDF19(), new EpDocShowCtl.PDF20() })
+                Assert.StartsWith("<object id=\"" + id + "\" classid=\"clsid:0D379126-8865-403C-8EE9-566902DAFED9\" codebase=\"viewer.cab\" height=\"300px\" width=\"400px\"",
+                    doc.CreateObjScript(parent, parent.Width, parent.Height));
+            Assert.Contains("Name=\"_WebOffice\" " + id + " classid=\"clsid:6A7D529E-60EF-4AA3-94E2-E0A16FA90076\" codebase=\"viewer.cab\" height=\"300px\" width=\"400px\"></object>",
+                new EpDocShowCtl.PDF21().CreateObjScript(parent, parent.Width, parent.Height));
         }
 
         [Fact]

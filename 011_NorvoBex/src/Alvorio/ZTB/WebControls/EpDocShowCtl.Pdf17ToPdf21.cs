@@ -87,16 +87,16 @@ namespace Alvorio.ZTB.WebControls
 
             public string CreateObjScript(EpDocShowCtl parent, Unit Width, Unit Height)
             {
-                // The tag is built by plain concatenation: parent.GetObjectId() follows the id
-                // quote with no space, Width goes into codebase, Height into height and PDFTip
-                // into width, and none of the values are HTML-encoded.
-                return "<object id=\"" + "\"" +
-                parent.GetObjectId() +
-                                    "classid=\"clsid:47F705EC-0C93-4A8E-ABFE-F9189B3E8D48\"" +
-                                    " codebase=\"" + Width +
+                // The tag is built by plain concatenation: the id is parent.GetObjectId(), CodeBase
+                // goes into codebase, Height into height and Width into width, and PDFTip follows
+                // the opening tag. None of the values are HTML-encoded.
+                return "<object id=\"" +
+                parent.GetObjectId() + "\"" +
+                                    " classid=\"clsid:47F705EC-0C93-4A8E-ABFE-F9189B3E8D48\"" +
+                                    " codebase=\"" + parent.CodeBase +
                                         "\" height=\"" + Height +
-                                        "\" width=\"" + parent.PDFTip +
-                                        "\" VIEWASTEXT style=\"display: \" >";
+                                        "\" width=\"" + Width +
+                                        "\" VIEWASTEXT style=\"display: \" >" + parent.PDFTip;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -203,7 +203,7 @@ namespace Alvorio.ZTB.WebControls
             {
                 // Same layout as PDF18, but with a different class id; PDF20 uses the same class
                 // id as this one.
-                return ("<object id=\"" + "\"" + parent.GetObjectId() + "classid=\"clsid:0D379126-8865-403C-8EE9-566902DAFED9\"" + " codebase=\"" + Width + "\" height=\"" + Height + "\" width=\"" + parent.PDFTip + "\" VIEWASTEXT style=\"display: \" >");
+                return ("<object id=\"" + parent.GetObjectId() + "\"" + " classid=\"clsid:0D379126-8865-403C-8EE9-566902DAFED9\"" + " codebase=\"" + parent.CodeBase + "\" height=\"" + Height + "\" width=\"" + Width + "\" VIEWASTEXT style=\"display: \" >" + parent.PDFTip);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -301,7 +301,7 @@ namespace Alvorio.ZTB.WebControls
             [MethodImpl(MethodImplOptions.NoInlining)]
             public string CreateObjScript(EpDocShowCtl parent, Unit Width, Unit Height)
             {
-                return ("<object id=\"" + "\"" + parent.GetObjectId() + "classid=\"clsid:0D379126-8865-403C-8EE9-566902DAFED9\"" + " codebase=\"" + Width + "\" height=\"" + Height + "\" width=\"" + parent.PDFTip + "\" VIEWASTEXT style=\"display: \" >");
+                return ("<object id=\"" + parent.GetObjectId() + "\"" + " classid=\"clsid:0D379126-8865-403C-8EE9-566902DAFED9\"" + " codebase=\"" + parent.CodeBase + "\" height=\"" + Height + "\" width=\"" + Width + "\" VIEWASTEXT style=\"display: \" >" + parent.PDFTip);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -393,18 +393,17 @@ namespace Alvorio.ZTB.WebControls
                 string target = "";
                 // Six plugin objects are written one after another, each with a fixed id and Name
                 // so client script can find it by that name; every one also gets
-                // parent.GetObjectId(), Width and Height, and the width attribute is left empty.
-                target = target + "<object id=\"" + "_WebOffice\"" + " Name=\"" + "_WebOffice\"" + parent.GetObjectId() + "classid=\"clsid:6A7D529E-60EF-4AA3-94E2-E0A16FA90076\"" + " codebase=\"" + Width + "\" height=\"" + Height + "\" width=\"" + "\"></object>";
-                target = target + "<object id=\"" + "_WebOfficeP7\"" + " Name=\"" + "_WebOfficeP7\"" + parent.GetObjectId() + "classid=\"clsid:154E2DA1-9785-4CC7-BF7C-33E2F94A1AB3\"" + " codebase=\"" + Width + "\" height=\"" + Height + "\" width=\"" + "\"></object>";
-                target = target + "<object id=\"" + "_WebOfficeP1\"" + " Name=\"" + "_WebOfficeP1\"" + parent.GetObjectId() + "classid=\"clsid:57F5D896-D18F-45D3-8121-C3FD784D50BB\"" + " codebase=\"" + Width + "\" height=\"" + Height + "\" width=\"" + "\"></object>";
-                target = target + "<object id=\"" + "_WebOfficeP10\"" + " Name=\"" + "_WebOfficeP10\"" + parent.GetObjectId() + "classid=\"clsid:DA70C08D-B5DE-4B6C-80E4-D29F636ECDA5\"" + " codebase=\"" + Width + "\" height=\"" + Height + "\" width=\"" + "\"></object>";
-                target = target + "<object id=\"" + "_WebOfficeP12\"" + " Name=\"" + "_WebOfficeP12\"" + parent.GetObjectId() + "classid=\"clsid:7067D83D-0C18-4E03-8A3D-F3EA25FE6E6F\"" + " codebase=\"" + Width + "\" height=\"" + Height + "\" width=\"" + "\"></object>";
+                // parent.GetObjectId(), CodeBase, Width and Height.
+                target = target + "<object id=\"" + "_WebOffice\"" + " Name=\"" + "_WebOffice\" " + parent.GetObjectId() + " classid=\"clsid:6A7D529E-60EF-4AA3-94E2-E0A16FA90076\"" + " codebase=\"" + parent.CodeBase + "\" height=\"" + Height + "\" width=\"" + Width + "\"></object>";
+                target = target + "<object id=\"" + "_WebOfficeP7\"" + " Name=\"" + "_WebOfficeP7\" " + parent.GetObjectId() + " classid=\"clsid:154E2DA1-9785-4CC7-BF7C-33E2F94A1AB3\"" + " codebase=\"" + parent.CodeBase + "\" height=\"" + Height + "\" width=\"" + Width + "\"></object>";
+                target = target + "<object id=\"" + "_WebOfficeP1\"" + " Name=\"" + "_WebOfficeP1\" " + parent.GetObjectId() + " classid=\"clsid:57F5D896-D18F-45D3-8121-C3FD784D50BB\"" + " codebase=\"" + parent.CodeBase + "\" height=\"" + Height + "\" width=\"" + Width + "\"></object>";
+                target = target + "<object id=\"" + "_WebOfficeP10\"" + " Name=\"" + "_WebOfficeP10\" " + parent.GetObjectId() + " classid=\"clsid:DA70C08D-B5DE-4B6C-80E4-D29F636ECDA5\"" + " codebase=\"" + parent.CodeBase + "\" height=\"" + Height + "\" width=\"" + Width + "\"></object>";
+                target = target + "<object id=\"" + "_WebOfficeP12\"" + " Name=\"" + "_WebOfficeP12\" " + parent.GetObjectId() + " classid=\"clsid:7067D83D-0C18-4E03-8A3D-F3EA25FE6E6F\"" + " codebase=\"" + parent.CodeBase + "\" height=\"" + Height + "\" width=\"" + Width + "\"></object>";
                 // _WebOfficeP14 uses the same class id as _WebOfficeP12, so two instances of that
                 // plugin are created.
-                target = target + "<object id=\"" + "_WebOfficeP14\"" + " Name=\"" + "_WebOfficeP14\"" + parent.GetObjectId() + "classid=\"clsid:7067D83D-0C18-4E03-8A3D-F3EA25FE6E6F\"" + " codebase=\"" + Width + "\" height=\"" + Height + "\" width=\"" + "\"></object>";
-                // The last object has no id or class id and only gets Width in codebase and Height
-                // in height.
-                return (target + "<object codebase=\"" + Width + "\" height=\"" + Height + "\" width=\"" + "\"></object>");
+                target = target + "<object id=\"" + "_WebOfficeP14\"" + " Name=\"" + "_WebOfficeP14\" " + parent.GetObjectId() + " classid=\"clsid:7067D83D-0C18-4E03-8A3D-F3EA25FE6E6F\"" + " codebase=\"" + parent.CodeBase + "\" height=\"" + Height + "\" width=\"" + Width + "\"></object>";
+                // The last object has no id or class id and only gets CodeBase, Height and Width.
+                return (target + "<object codebase=\"" + parent.CodeBase + "\" height=\"" + Height + "\" width=\"" + Width + "\"></object>");
             }
 
         }
