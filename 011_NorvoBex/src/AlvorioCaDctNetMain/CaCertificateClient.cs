@@ -212,7 +212,7 @@ namespace AlvorioCaDctNetMain
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string SignData(string strToSignText, short iCharset)
         {
-            AuthenticateWithPassword();
+            if (!AuthenticateWithPassword()) return "";
             object res = m_ClientObj.GetType().InvokeMember(StringTable.Get(321584), BindingFlags.InvokeMethod, null, m_ClientObj, new object[] { StringTable.Get(321616), 7 });
             //Base64编码
             object resbase64 = m_ClientObj.GetType().InvokeMember(StringTable.Get(322064), BindingFlags.InvokeMethod, null, m_ClientObj, new object[] { strToSignText });
@@ -332,7 +332,7 @@ namespace AlvorioCaDctNetMain
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string GetDecryptSK(string EncryptValue)
         {
-            AuthenticateWithPassword();
+            if (!AuthenticateWithPassword()) return "";
             object s = m_ClientObj.GetType().InvokeMember(StringTable.Get(322374), BindingFlags.InvokeMethod, null, m_ClientObj, new object[] { StringTable.Get(321760), 5, EncryptValue });
             return s.ToString();
         }

@@ -164,9 +164,9 @@ namespace CertEnrollment
         {
             try
             {
-                // The original text is encoded as ASCII, so characters outside that range become
-                // '?' before verification. The server must have signed the same bytes.
-                var result = SvsManager.VerifyCertSign(Encoding.ASCII.GetBytes(origin), signData, certSN);
+                // The original text is encoded in the system code page, as the project's other
+                // signers and verifiers encode it. The server must have signed the same bytes.
+                var result = SvsManager.VerifyCertSign(Encoding.Default.GetBytes(origin), signData, certSN);
                 // A result of 0 means failure. Any other value counts as success.
                 if (result == 0) return StringTable.StringTable.Get(4034);
                 return StringTable.StringTable.Get(3930);

@@ -187,15 +187,14 @@ using FileSealing;
             object obAppClass = objAppClass.InvokeMember("DataVerify", BindingFlags.InvokeMethod, null, iAppObj4Sgnt,
                 new object[] { inSignRet, inData, inCert }
              );
-            // Here a reply of 0 maps to "False", while the generated script's DataVerify treats 0
-            // as success. Keep this in mind before sharing result handling between the two.
+            // A reply of 0 is success, as in the generated script's DataVerify.
             if (Convert.ToInt32(obAppClass) == 0)
             {
-                return "False";
+                return "True";
             }
             else
             {
-                return "True";
+                return "False";
             }
         }
 		

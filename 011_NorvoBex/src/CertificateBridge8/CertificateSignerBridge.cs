@@ -227,7 +227,7 @@ namespace CertificateBridge8
         {
             try
             {
-                var result = SvsManager.VerifyCertSign(Encoding.ASCII.GetBytes(origin), signData, certSN);
+                var result = SvsManager.VerifyCertSign(Encoding.Default.GetBytes(origin), signData, certSN);
                 if (result == 0) return StringTable.StringTable.AxCC7KspBA(4034);
                 return StringTable.StringTable.AxCC7KspBA(3930);
             }

@@ -213,7 +213,8 @@ namespace CertificateInterop4
                 certificates = FilterByFlag128(certificates);//获取介质上可用的证书
 
                 // Exactly one match or none both return true. More than one match throws inside
-                // the try and is turned into false, so callers only ever see a bool.
+                // the try and is turned into false with no certificate left, so the readers below
+                // fail as they do when none is found.
                 if (certificates.Length == 1)
                 {
                     return true;
@@ -229,6 +230,7 @@ namespace CertificateInterop4
             }
             catch (Exception ex)
             {
+                certificates = new object[0];
                 return false;
             }
         }
@@ -254,6 +256,7 @@ namespace CertificateInterop4
             }
             catch (Exception ex)
             {
+                certificates = new object[0];
                 return false;
             }
         }

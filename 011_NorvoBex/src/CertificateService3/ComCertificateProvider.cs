@@ -164,12 +164,14 @@ namespace CertificateService3
 
                     selectedCert = store.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(472892), System.Reflection.BindingFlags.InvokeMethod, null, store, new object[] { 0 });
                     currentCert = selectedCert;
+                    break;
                 }
                 else
                 {
                     object certificates = store.GetType().InvokeMember(StringTable.StringTable.AxCC7KspBA(472920), System.Reflection.BindingFlags.InvokeMethod, null, store, null);
                     IEnumerator e = certificates as IEnumerator;
                     while (e.MoveNext()) { currentCert = e.Current; }
+                    break;
                 }
             }
 

@@ -87,12 +87,12 @@ namespace FileSealing
                         + System.Guid.NewGuid().ToString().Replace(StringTable.StringTable.AxCC7KspBA(122), "") + System.Guid.NewGuid().ToString().Replace(StringTable.StringTable.AxCC7KspBA(122), "");
 
                     WriteWebLog(StringTable.StringTable.AxCC7KspBA(614));
-                    // pwdHash and fileHash are overwritten on each pass, so only the values for
-                    // the last document reach the output written later.
-                    pwdHash = ComFunction.HashStringNew(PWD);
+                    // pwdHash and fileHash gather one value per document, joined by FieldSeparator
+                    // in document order.
+                    pwdHash += (i > 0 ? FieldSeparator : "") + ComFunction.HashStringNew(PWD);
                     WriteWebLog(StringTable.StringTable.AxCC7KspBA(638));
                     Byte[] buf = File.ReadAllBytes(tFilepath[i]);
-                    fileHash = ComFunction.HashString(buf);
+                    fileHash += (i > 0 ? FieldSeparator : "") + ComFunction.HashString(buf);
                     string password = "";
                     // Each encryption mode wraps the password in a different chain. An empty
                     // certificate path passed to GetEncryptSK is one link of the chain. A mode
@@ -187,9 +187,9 @@ namespace FileSealing
                                     break;
                                 }
                             }
-                            // lstrPWD keeps only the wrapped keys built for the last document. It
-                            // is what gets written to the output and hashed.
-                            lstrPWD = allPWD;
+                            // The wrapped keys of this document, joined below with those of the
+                            // other documents.
+                            enPWD[i] = allPWD;
                         }
                     }
 
@@ -215,6 +215,9 @@ namespace FileSealing
                     }
                     pwd[i] = PWD;
                 }
+                // The wrapped keys of every document, in document order, are what gets written to
+                // the output and hashed.
+                lstrPWD = string.Join(FieldSeparator, enPWD);
                 WriteWebLog(StringTable.StringTable.AxCC7KspBA(1358));
                 // An existing output is removed first. If it cannot be deleted, the method stops
                 // before any file is opened.
